@@ -1,0 +1,40 @@
+using UnityEngine;
+
+/// <summary>
+/// Pythagoras' idle poses, active while gameplay_lockgame is below 126.
+/// </summary>
+public class pythagoras : MonoBehaviour {
+
+	public Animator pythagoras_anim;
+
+	private float secondsWaiting = 7.0f;
+
+	void Start () {
+
+	}
+
+	public void FootStepSound(){
+		sounds.Instance.play_step_dirt();
+	}
+
+	void Update () {
+		if (globals.gameplay_lockgame < 126) {
+			secondsWaiting += Time.deltaTime * 1.0f;
+			if(secondsWaiting > 8.0f){
+				if (pythagoras_anim.GetCurrentAnimatorStateInfo(0).IsTag("wait")) {
+					if (pythagoras_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait")) {
+						// i is 1 or 2, so pose1 and blink are equally likely.
+						int i = Random.Range (1, 3);
+						if (i == 1) {
+							pythagoras_anim.SetTrigger ("pose1");
+						}else {
+							pythagoras_anim.SetTrigger ("blink");
+						}	
+					}
+				}
+				secondsWaiting = 0.0f;
+				
+			}
+		}
+	}
+}
