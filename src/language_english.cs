@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class language_english : MonoBehaviour {
+public partial class language_english : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start () {

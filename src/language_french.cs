@@ -4,7 +4,7 @@ using UnityEngine;
 /// component so other scripts can fetch text from it. Its Unity message methods are empty, so it
 /// does no work per frame.
 /// </summary>
-public class language_french : MonoBehaviour {
+public partial class language_french : MonoBehaviour {
 	// Use this for initialization
 	void Start () {}
 	// Update is called once per frame

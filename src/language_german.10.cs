@@ -5,7 +5,7 @@ using UnityEngine;
 /// one fixed string, so the numbers are the contract with the callers: renumbering or reusing a
 /// case changes which line the game shows.
 /// </summary>
-public class language_german : MonoBehaviour {
+public partial class language_german : MonoBehaviour {
 
 		// Content: Language used into Karpathos,Kastro
 		public string LoadTextIsland2_Karpathos_Kastro( int no )

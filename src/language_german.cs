@@ -5,7 +5,7 @@ using UnityEngine;
 /// id that has no case gets the literal text "null", not a null reference, so callers never receive
 /// null but will show that word on screen.
 /// </summary>
-public class language_german : MonoBehaviour {
+public partial class language_german : MonoBehaviour {
 	
 	// Use this for initialization
 	void Start ()

@@ -6,7 +6,7 @@ using UnityEngine;
 /// therefore changes what every caller shows for that number. The component keeps no state, so
 /// calls may come in any order and any number of times.
 /// </summary>
-public class language_greek : MonoBehaviour {
+public partial class language_greek : MonoBehaviour {
 
 	/// <summary>
 	/// Labyrinth lines. Every number from 0 to 31 has an entry. Any other value, including a

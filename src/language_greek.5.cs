@@ -6,7 +6,7 @@ using UnityEngine;
 /// encoding the compiler reads, such as UTF-8. Saving it in a single-byte code page would corrupt
 /// every line.
 /// </summary>
-public class language_greek : MonoBehaviour {
+public partial class language_greek : MonoBehaviour {
 	
 	
 	

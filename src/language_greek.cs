@@ -6,7 +6,7 @@ using System;
 /// fixed string and returns the literal "null" for any number it has no entry for, so callers must
 /// compare against "null" rather than a null reference or an empty string.
 /// </summary>
-public class language_greek : MonoBehaviour {
+public partial class language_greek : MonoBehaviour {
 
 	// Use this for initialization
 	void Start ()

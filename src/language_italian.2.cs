@@ -5,7 +5,7 @@ using UnityEngine;
 /// which method by scene. Numbers and their order must stay the same as in the other language
 /// classes that serve the same callers, because the number is the only key.
 /// </summary>
-public class language_italian : MonoBehaviour {
+public partial class language_italian : MonoBehaviour {
 
 /// <summary>
 /// Returns inventory, item-use, menu and settings text by message number. Numbers 0 to 92 are

@@ -4,7 +4,7 @@ using UnityEngine;
 /// Holds the Italian line tables for the island's scenes, one method per scene. Callers pass an
 /// index and show whatever string comes back.
 /// </summary>
-public class language_italian : MonoBehaviour {
+public partial class language_italian : MonoBehaviour {
 
     /// <summary>
     /// Returns the Fira square line for index no, valid from 0 to 83. Any other index, including

@@ -5,7 +5,7 @@ using UnityEngine;
 /// a fixed string; the same number can mean different texts in different groups, so callers must
 /// pick the matching method.
 /// </summary>
-public class language_italian : MonoBehaviour {
+public partial class language_italian : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {

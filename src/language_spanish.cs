@@ -4,7 +4,7 @@ using UnityEngine;
 /// Unity component that holds only text tables. The empty Start and Update methods do no work each
 /// frame, and the text methods do not depend on the component's lifecycle.
 /// </summary>
-public class language_spanish : MonoBehaviour {
+public partial class language_spanish : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {

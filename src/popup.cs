@@ -474,7 +474,7 @@ public class popup : MonoBehaviour {
       break;
     case "cloud_settings":
       if (GameObject.Find("UI_Settings(Clone)") != null) {
-        GameObject.Find("UI_Settings(Clone)").GetComponent<settings>().Clicked_ok(t: true);
+        GameObject.Find("UI_Settings(Clone)").GetComponent<settings>().Clicked_ok(hideblack: true);
       }
       // Opens a login screen only when none already exists, to avoid duplicates.
       if (GameObject.Find("UI_Login(Clone)") == null) {

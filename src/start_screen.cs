@@ -1,0 +1,140 @@
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// The Start scene's menu, on the object "Scene" beside start_buttons, which does the layout and
+/// the animation. Its public Clicked_ methods are the buttons' onClick handlers.
+/// </summary>
+public class start_screen : MonoBehaviour {
+
+	public pista_leave pistalv;
+
+	public GameObject target_popup;
+	public GameObject target_settings;
+	public GameObject target_sync;
+
+	start_buttons tstart_buttons;
+	GameObject uicanvas;
+
+	void Awake () {
+		tstart_buttons = gameObject.GetComponent<start_buttons> ();
+		uicanvas = GameObject.Find ("Canvas_UI");
+	}
+
+	/// <summary>
+	/// Continue is offered only when there is a save.
+	/// </summary>
+	void Start () {
+		if (HasSave ()) {
+			tstart_buttons.EnableContinueButton ();
+			tstart_buttons.EnableLocalContButton ();
+		} else {
+			tstart_buttons.DissableContinueButton ();
+			tstart_buttons.DissableLocalContButton ();
+		}
+	}
+
+	/// <summary>
+	/// A game counts as saved once its progress is above 0 (the intro on the beach saves 2). A new
+	/// game saves progress 0, and the restart popup sets it to 0 before starting one.
+	/// </summary>
+	bool HasSave () {
+		return globals.gameprogress > 0;
+	}
+
+	void GotoPista (int pista) {
+		pistalv.gameObject.SetActive (true);
+		pistalv.CloseAndGoToPista (pista);
+	}
+
+	public void Clicked_Play () {
+		sounds.Instance.play_butt_click_up ();
+		tstart_buttons.OpenNewGameButtons ();
+	}
+
+	public void Clicked_Continue () {
+		if (HasSave ()) {
+			sounds.Instance.play_butt_click_up ();
+			tstart_buttons.OpenContGameButtons ();
+		} else {
+			sounds.Instance.play_butt_click_wrong ();
+		}
+	}
+
+	/// <summary>
+	/// Over a saved game the popup asks first; its Yes wipes the save and calls click_new_game(0).
+	/// </summary>
+	public void Clicked_NewLocal () {
+		sounds.Instance.play_butt_click_up ();
+		if (HasSave ()) {
+			login.ShowPopup (target_popup, "restart_game", 3, "101|19", "0|0", "0|0", popup.enumPopupButtons.Yes_No, popup.enumPopupType.question);
+		} else {
+			click_new_game (0);
+		}
+	}
+
+	/// <summary>
+	/// The saved state is read back and the game goes on in the saved scene, with the play state
+	/// cleared as a level change and the Demo's way into the game clear it.
+	/// </summary>
+	public void Clicked_ContinueLocal () {
+		if (HasSave ()) {
+			sounds.Instance.play_butt_click_up ();
+			globals.load_globals ();
+			globals.gameplay_cinematic = 0;
+			globals.gameplay_showingtext = 0;
+			globals.gameplay_lockgame = 0;
+			globals.loopvalue = 0;
+			globals.inventory_clicked = string.Empty;
+			globals.gameplay_commandloop = string.Empty;
+			globals.itemsstate [0] = 0;
+			GotoPista (globals.pistaplaying);
+		} else {
+			sounds.Instance.play_butt_click_wrong ();
+		}
+	}
+
+	public void Clicked_Options () {
+		sounds.Instance.play_butt_click_up ();
+		GameObject uisettings = Instantiate (target_settings) as GameObject;
+		uisettings.transform.SetParent (uicanvas.transform, false);
+		uisettings.SetActive (true);
+	}
+
+	public void Clicked_Exit () {
+		Application.Quit ();
+	}
+
+	/// <summary>
+	/// 0 a new local game, 1 a new cloud game. The game state is reset as the end of the game
+	/// resets it (termatisma.FinishExitGame), saved, and the opening cinematic starts. The bought
+	/// Premium (GL_UNLOCKGAME) is a licence, not progress, so it stays. The cloud game is synced
+	/// once saved; without a cloud account the popup offers the login instead and no game starts.
+	/// </summary>
+	public void click_new_game (int mode) {
+		if (mode == 1 && string.Compare (globals.GL_LOGGEDIN, string.Empty) == 0) {
+			login.ShowPopup (target_popup, "cloud_feature", 4, "1|4", "1|27", "0|0", popup.enumPopupButtons.Text1, popup.enumPopupType.info);
+		} else {
+			globals.gameplay_cinematic = 0;
+			globals.score = 0;
+			globals.life = 3;
+			for (int b = 1; b < 19; b++) {
+				globals.inventoryspace [b] = 0;
+			}
+			for (int b = 0; b < 250; b++) {
+				globals.itemsstate [b] = 0;
+			}
+			globals.save_globals ();
+
+			// pista_leave waits for a running sync before it loads the cinematic.
+			if (mode == 1) {
+				GameObject thesync = Instantiate (target_sync) as GameObject;
+				thesync.transform.SetParent (uicanvas.transform, false);
+				thesync.SetActive (true);
+				thesync.GetComponent<sync> ().Sync ();
+			}
+
+			GotoPista (1);
+		}
+	}
+}
