@@ -30,7 +30,7 @@ public class login : MonoBehaviour {
 
 		uicanvas = GameObject.Find ("Canvas_UI").gameObject;
 
-		//settings closed its own black background before opening this window
+		//settings closes its own black background before opening this window
 		GameObject.Find ("GameMenu").GetComponent<gamemenu> ().BlackBackground_On ();
 	}
 

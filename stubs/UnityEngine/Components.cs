@@ -1,8 +1,9 @@
 // Stands in for UnityEngine's built-in components the scripts drive: renderers, Animator (plain state
-// model: tag "wait" until a trigger, then the trigger's state for one second), AudioSource/AudioClip,
+// model: the idle tag until a trigger, then the trigger's state, see SetTrigger), AudioSource/AudioClip,
 // AudioListener, ParticleSystem, Texture2D and CanvasGroup. Nothing is drawn or heard; the state is kept.
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 
 namespace UnityEngine
 {
@@ -32,27 +33,37 @@ namespace UnityEngine
 	{
 		[NonSerialized] readonly Dictionary<string, float> floats = new Dictionary<string, float> ();
 		[NonSerialized] readonly Dictionary<string, int> ints = new Dictionary<string, int> ();
-		[NonSerialized] string state = "wait";
+		// the tag of the controller's default state (stand-in member; the scene sets it where it is not "wait")
+		public string idleTag = "wait";
+		[NonSerialized] string state;
+		[NonSerialized] bool held;
 		[NonSerialized] float stateTime;
 
 		public float speed { get; set; } = 1;
 		public bool applyRootMotion { get; set; }
 
-		// a trigger is taken at once: its state runs for one second of scaled time (speed scales it)
-		public void SetTrigger (string name) { state = name; stateTime = 0; }
+		// a trigger is taken at once: "x_start" (or "x_startN") holds state "x" ("xN") until "x_stop";
+		// any other trigger's state runs for one second of scaled time (speed scales it)
+		public void SetTrigger (string name)
+		{
+			var m = Regex.Match (name, "^(.*)_(start|stop)(\\d*)$");
+			held = m.Success && m.Groups[2].Value == "start";
+			state = !m.Success ? name : held ? m.Groups[1].Value + m.Groups[3].Value : null;
+			stateTime = 0;
+		}
 		public void ResetTrigger (string name) { }
 		public void SetInteger (string name, int value) => ints[name] = value;
 		public void SetFloat (string name, float value) => floats[name] = value;
 
 		// only layer 0 has states
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo (int layerIndex) =>
-			new AnimatorStateInfo { state = layerIndex == 0 ? state : "wait" };
+			new AnimatorStateInfo { state = layerIndex == 0 && state != null ? state : idleTag };
 		public bool IsInTransition (int layerIndex) => false;
 
 		internal override void EngineTick ()
 		{
 			stateTime += Time.deltaTime * speed;
-			if (state != "wait" && stateTime >= 1) { state = "wait"; stateTime = 0; }
+			if (!held && stateTime >= 1) state = null;
 		}
 	}
 

@@ -1,0 +1,66 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+public class StartScreenTests
+{
+	[Fact]
+	public void NewGameOverASaveAsksThenResetsItAndPlaysTheIntro()
+	{
+		var d = World.Start("Start");
+		globals.gameprogress = 5;
+		globals.score = 120;
+		globals.pistaplaying = 12;
+		globals.itemsstate[30] = 6;
+		globals.inventoryspace[1] = 7;
+		globals.save_globals();
+
+		d.Execute("call Scene Clicked_NewLocal");
+		Assert.Contains("popup: restart_game", d.Lines);
+		Assert.Equal("Start", SceneManager.GetActiveScene().name);
+		d.Execute("call UI_Popup(Clone) Clicked_Yes");
+		d.Execute("wait 1");
+
+		Assert.Equal("Cinematic1", SceneManager.GetActiveScene().name);
+		World.Reload();
+		Assert.Equal(0, globals.gameprogress);
+		Assert.Equal(0, globals.score);
+		Assert.Equal(0, globals.itemsstate[30]);
+		Assert.Equal(0, globals.inventoryspace[1]);
+	}
+
+	[Fact]
+	public void ContinueGoesToTheSavedSceneInTheSavedState()
+	{
+		var d = World.Start("Start");
+		globals.gameprogress = 3;
+		globals.pistaplaying = 12;
+		globals.itemsstate[32] = 2;
+		globals.inventoryspace[1] = 9;
+		globals.save_globals();
+		// What changed after the save is not what continue brings back.
+		globals.itemsstate[32] = 0;
+
+		d.Execute("call Scene Clicked_ContinueLocal");
+		d.Execute("wait 1");
+
+		Assert.Equal("Island1_Akrotiri", SceneManager.GetActiveScene().name);
+		Assert.Equal(2, globals.itemsstate[32]);
+		Assert.Equal(9, globals.inventoryspace[1]);
+	}
+
+	[Fact]
+	public void WithoutASaveThereIsNoContinueAndNewGameStartsAtOnce()
+	{
+		var d = World.Start("Start");
+
+		d.Execute("call Scene Clicked_ContinueLocal");
+		d.Execute("wait 1");
+		Assert.Equal("Start", SceneManager.GetActiveScene().name);
+
+		d.Execute("call Scene Clicked_NewLocal");
+		d.Execute("wait 1");
+		Assert.DoesNotContain("popup: restart_game", d.Lines);
+		Assert.Equal("Cinematic1", SceneManager.GetActiveScene().name);
+	}
+}
