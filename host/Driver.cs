@@ -102,12 +102,12 @@ namespace Host {
 			return c;
 		}
 
-		/// <summary>What a button's onClick or an animation event does: the named public method on the object's scripts.</summary>
+		/// <summary>What a button's onClick or an animation event does: the named method on the object's scripts (an animation event reaches private ones too).</summary>
 		static void Call (string objectName, string method, string[] args) {
 			GameObject go = Find (objectName, true) ?? Find (objectName, false) ?? throw new MissingMemberException ("no object " + objectName);
 			foreach (Type t in Scenes.Scripts) {
 				Component c = go.GetComponent (t);
-				MethodInfo m = c == null ? null : t.GetMethods ().FirstOrDefault (x => x.Name == method && x.GetParameters ().Length == args.Length);
+				MethodInfo m = c == null ? null : t.GetMethods (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).FirstOrDefault (x => x.Name == method && x.GetParameters ().Length == args.Length);
 				if (m == null) continue;
 				try {
 					m.Invoke (c, m.GetParameters ().Select ((p, i) => Convert (args[i], p.ParameterType)).ToArray ());

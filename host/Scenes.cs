@@ -112,6 +112,21 @@ namespace Host {
 			["pistalv"] = "pista_leave", ["uicanvas"] = "Canvas_UI", ["main_camera"] = "Main Camera",
 		};
 
+		/// <summary>Per scene, objects that its file holds inactive where the code reads whether they are on.</summary>
+		static readonly Dictionary<string, string> Hidden = new Dictionary<string, string> {
+			["Island3_Diastimoplio"] = "background_termatisma",
+			["Island1_Caldera"] = "game_background", ["Island2_Milos_Dasos"] = "game_background", ["Island1_Fira"] = "vip_pista",
+			["Island3_Knossos_Talos"] = "background_minigame", ["Island3_Knossos_Inside"] = "background_minigame",
+		};
+
+		/// <summary>Per scene, a mini-game's board and what lies on it: pieces, each with a collider named game_PIECE,
+		/// and tips (tip_*) with their own, on the layer the board's taps test.</summary>
+		static readonly Dictionary<string, string> Boards = new Dictionary<string, string> {
+			["Island1_Caldera"] = "game_background piece1 piece2 piece3 piece4 piece5 piece6 piece7 piece8 tip_left tip_right",
+			["Island2_Milos_Dasos"] = "game_background piece1 piece2 piece3 piece4 piece5 piece6 piece7 piece8 tip_left tip_right",
+			["Island3_Knossos_Talos"] = "background_minigame piece0 piece1 piece2 piece3 piece4 piece5 piece6 piece7 piece8 tip_up tip_down",
+		};
+
 		/// <summary>Scripts that only the table places (the scenes without them leave such fields empty).</summary>
 		static readonly Type[] Placed = { typeof (gameplay), typeof (zeus_movement), typeof (gamemenu) };
 
@@ -152,6 +167,7 @@ namespace Host {
 				if (hero) {
 					GameObject zeus = Object ("Zeus", null, "zeus_movement PolyNavAgent Puppet2D_GlobalControl SpriteRenderer");
 					Object ("zeus_rside", zeus, "Animator sprite_animation");
+					zeus.transform.position = new Vector3 (0, -4.5f, 0); // below the characters' grid, off the walk points: a tap makes him walk
 					Collider ("zeus_palevei", zeus.transform.position, zeus).tag = "zeus";
 				}
 				foreach (string name in Words (Characters, scene))
@@ -161,8 +177,16 @@ namespace Host {
 					if (!named.TryGetValue (p[0], out GameObject at)) at = Object (p[0], back);
 					if (p.Length > 1) Add (at, p[1]);
 				}
+				string[] board = Words (Boards, scene).ToArray ();
+				GameObject top = board.Length > 0 ? Object (board[0], null) : null;
+				for (int i = 1; i < board.Length; i++) { // the tips at the board's lower corners, the last on the right
+					bool tip = board[i].StartsWith ("tip_");
+					GameObject on = tip ? top : Object (board[i], top, "SpriteRenderer");
+					Collider (tip ? board[i] : "game_" + board[i], tip ? new Vector3 (i == board.Length - 1 ? 7 : -7, -4, 0) : Vector3.zero, on).layer = LayerMask.NameToLayer ("back_zeus");
+				}
 			}
 			while (unfilled.Count > 0) Fill (unfilled.Dequeue ());
+			foreach (GameObject off in Engine.AllObjects.Where (o => Words (Hidden, scene).Contains (o.name)).ToList ()) off.SetActive (false);
 			// The hero's rigs rest in a state tagged "stand" (zeus_movement takes a tap only then).
 			foreach (Animator rig in Engine.AllObjects.Where (o => o.name.StartsWith ("zeus")).Select (o => o.GetComponent<Animator> ()).Where (a => a != null))
 				rig.idleTag = "stand";

@@ -28,6 +28,13 @@ public class cinematic7 : MonoBehaviour
 	{
 		// Taps reach maingameplay through gameplay only while lockgame is 0; iState(0) is the step.
 		globals.gameplay_lockgame = 0;
+		// The part found (progress 5 to 8) goes on the time machine: its stage 43 + progress
+		// becomes the next one.
+		if(globals.gameprogress >= 5 && tgamemenu.HasInventoryItem(tgamemenu.ReturnInventoryName(43 + globals.gameprogress)))
+		{
+			tgamemenu.DisapearInventoryItemNo(43 + globals.gameprogress);
+			tgamemenu.GetInventoryItem(44 + globals.gameprogress);
+		}
 		tgamemenu.ShowSkipButton();
 		maingameplay(string.Empty, string.Empty);
 	}

@@ -118,8 +118,9 @@ public class start_screen : MonoBehaviour {
 			globals.gameplay_cinematic = 0;
 			globals.score = 0;
 			globals.life = 3;
+			// Zeus starts with his own four things, items 1 to 4 (pyramid, laces, ambrosia, spiral).
 			for (int b = 1; b < 19; b++) {
-				globals.inventoryspace [b] = 0;
+				globals.inventoryspace [b] = b < 5 ? b : 0;
 			}
 			for (int b = 0; b < 250; b++) {
 				globals.itemsstate [b] = 0;

@@ -51,6 +51,7 @@ public class CinematicTests
 		var d = World.Start("Start");
 		globals.gameprogress = 5;
 		globals.pistawasplaying = 30;
+		globals.inventoryspace[1] = 48; // the time machine's first stage
 		d.Execute("scene Cinematic7");
 		Assert.True(Shown(d, "Now the time machine has the first metal ring around the box..."));
 
@@ -58,6 +59,7 @@ public class CinematicTests
 		d.Execute("wait 1");
 
 		Assert.Equal("Island2_Delos_Lions", SceneManager.GetActiveScene().name);
+		Assert.Equal(49, globals.inventoryspace[1]); // the part found went on the machine
 	}
 
 	[Fact]

@@ -12,7 +12,7 @@ public class StartScreenTests
 		globals.score = 120;
 		globals.pistaplaying = 12;
 		globals.itemsstate[30] = 6;
-		globals.inventoryspace[1] = 7;
+		globals.inventoryspace[5] = 7;
 		globals.save_globals();
 
 		d.Execute("call Scene Clicked_NewLocal");
@@ -26,7 +26,7 @@ public class StartScreenTests
 		Assert.Equal(0, globals.gameprogress);
 		Assert.Equal(0, globals.score);
 		Assert.Equal(0, globals.itemsstate[30]);
-		Assert.Equal(0, globals.inventoryspace[1]);
+		Assert.Equal(new[] { 0, 1, 2, 3, 4, 0 }, globals.inventoryspace[..6]); // Zeus's own four things
 	}
 
 	[Fact]

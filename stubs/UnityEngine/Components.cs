@@ -55,9 +55,10 @@ namespace UnityEngine
 		public void SetInteger (string name, int value) => ints[name] = value;
 		public void SetFloat (string name, float value) => floats[name] = value;
 
-		// only layer 0 has states
+		// a one-second state shows on layer 0; a held one on every layer, as the controller's layer for it
+		// (talk runs on 1 to 5) is not known here, so the code that stops it there finds it
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo (int layerIndex) =>
-			new AnimatorStateInfo { state = layerIndex == 0 && state != null ? state : idleTag };
+			new AnimatorStateInfo { state = (layerIndex == 0 || held) && state != null ? state : idleTag };
 		public bool IsInTransition (int layerIndex) => false;
 
 		internal override void EngineTick ()
