@@ -66,7 +66,7 @@ public class globals {
 	public static int sync_running = 0;
 	public static int inventory_open = 0;
 	public static int inventory_page = 0;
-	public static int help_showhelpicontimes = 0;
+	public static int help_showhelpicontimes = 3;
 	public static float gameplay_pista_size = 0;
 	public static float gameplay_talking_sec = 0;
 	public static string inventory_clicked = string.Empty;
