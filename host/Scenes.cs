@@ -117,6 +117,7 @@ namespace Host {
 			["Island3_Diastimoplio"] = "background_termatisma",
 			["Island1_Caldera"] = "game_background", ["Island2_Milos_Dasos"] = "game_background", ["Island1_Fira"] = "vip_pista",
 			["Island3_Knossos_Talos"] = "background_minigame", ["Island3_Knossos_Inside"] = "background_minigame",
+			["Cinematic1"] = "set1 set2 set3 skip_button", ["Island1_Beach"] = "skip_button", ["Cinematic6"] = "Map",
 		};
 
 		/// <summary>Per scene, a mini-game's board and what lies on it: pieces, each with a collider named game_PIECE,

@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -74,5 +75,76 @@ public class CinematicTests
 		d.Execute("wait 1");
 
 		Assert.Equal("Island3_Knossos_Talos", SceneManager.GetActiveScene().name);
+	}
+
+	static bool SkipShown => GameObject.Find("skip_button") != null;
+
+	[Fact]
+	public void Cinematic1TellsTheOpeningInOrderThenTheBeachIntroPlays()
+	{
+		var d = World.Start("Cinematic1");
+		Assert.True(Shown(d, "Gather up then. I'm ready to start my story..."));
+		// The narration moves on with the animation's events: steps 2 to 18, the last leaving for the beach.
+		for (int i = 0; i < 17; i++)
+			d.Execute("call cinematic1 loop_gameplay");
+		d.Execute("wait 1");
+		Assert.Equal("Island1_Beach", SceneManager.GetActiveScene().name);
+		string[] told = d.Lines.Where(l => l.StartsWith("text: Narrator") || l.StartsWith("text: Passer-by")).ToArray();
+		Assert.Equal(15, told.Length);
+		Assert.Contains("Oh no not another fairytale", told[1]);
+		Assert.Contains("He reaches the surface of the sea and heads for the beach", told[14]);
+
+		// The beach's intro: four lines on Zeus's animation events, then the game is on and saved.
+		for (int i = 0; i < 6; i++)
+			d.Execute("call zeus_rside LoopGame");
+		Assert.True(Shown(d, "You stand on the beach feeling like time has stopped."));
+		Assert.True(Shown(d, "The water swallows up the hole and with it the sphere is gone."));
+		Assert.Equal((0, 0), (globals.gameplay_lockgame, globals.gameplay_cinematic));
+		World.Reload();
+		Assert.Equal(2, globals.gameprogress);
+	}
+
+	[Fact]
+	public void ATapShowsSkipWhichLeavesTheOpeningAndTheBeachIntroAtOnce()
+	{
+		var d = World.Start("Cinematic1");
+		d.Execute("tap");
+		Assert.True(SkipShown);
+		d.Execute("call GameMenu Click_Skip");
+		d.Execute("wait 1");
+		Assert.Equal("Island1_Beach", SceneManager.GetActiveScene().name);
+		Assert.False(Shown(d, "Oh no not another fairytale"));
+
+		d.Execute("call zeus_rside LoopGame");
+		Assert.True(Shown(d, "You stand on the beach feeling like time has stopped."));
+		d.Execute("tap");
+		Assert.True(SkipShown);
+		d.Execute("call GameMenu Click_Skip");
+		d.Execute("wait 1");
+		d.Execute("call zeus_rside LoopGame");
+		Assert.False(Shown(d, "Everything is at a standstill"));
+		Assert.Equal((2, 0, 0), (globals.gameprogress, globals.gameplay_lockgame, globals.gameplay_cinematic));
+		Assert.Equal(1, d.Lines.Count(l => l == "scene: Island1_Beach"));
+	}
+
+	[Fact]
+	public void Cinematic6UnlocksTheMechanismOverTheMapThenGoesOnInOia()
+	{
+		var d = World.Start("Cinematic6");
+		// Zeus's animation events and taps take turns until the scene is left.
+		for (int i = 0; i < 30 && SceneManager.GetActiveScene().name == "Cinematic6"; i++)
+		{
+			d.Execute("call cinematic6 LoopGame");
+			d.Execute("tap zeus_palevei");
+			d.Execute("wait 0.5");
+		}
+		string[] told = d.Lines.Where(l => l.StartsWith("text: ")).ToArray();
+		Assert.Contains("You raise the spear in the air and...", told[0]);
+		Assert.True(System.Array.FindIndex(told, l => l.Contains("The ray falls on the shield in Thirassia"))
+			> System.Array.FindIndex(told, l => l.Contains("Don't be cocky")));
+		Assert.True(Shown(d, "Sounds like the mechanism unlocked!"));
+		Assert.Equal("Island1_Oia", SceneManager.GetActiveScene().name);
+		World.Reload();
+		Assert.Equal((8, 2), (globals.score, globals.itemsstate[31]));
 	}
 }
