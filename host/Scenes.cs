@@ -109,7 +109,7 @@ namespace Host {
 		/// <summary>Field names that stand for a table object of another name.</summary>
 		static readonly Dictionary<string, string> Alias = new Dictionary<string, string> (StringComparer.OrdinalIgnoreCase) {
 			["tZeus"] = "Zeus", ["background"] = "background_game", ["menu"] = "GameMenu", ["pistastrt"] = "pista_start",
-			["pistalv"] = "pista_leave", ["uicanvas"] = "Canvas_UI", ["main_camera"] = "Main Camera",
+			["pistalv"] = "pista_leave", ["uicanvas"] = "Canvas_UI",
 		};
 
 		/// <summary>Per scene, objects that its file holds inactive where the code reads whether they are on.</summary>
@@ -149,7 +149,7 @@ namespace Host {
 			GameObject cam = Object ("Main Camera", null, "Camera");
 			cam.tag = "MainCamera";
 			cam.transform.position = new Vector3 (0, 0, -10);
-			named["Main_Camera"] = cam;
+			named["Main_Camera"] = cam; // as the table and the main_camera fields name it (names are looked up ignoring case)
 			Object ("EventSystem", null, "EventSystem");
 			Object ("sounds", null, "sounds");
 			Object ("pista_music", null, "AudioSource");
@@ -197,7 +197,7 @@ namespace Host {
 			table.TryGetValue (scene, out string s) ? s.Split (' ') : new string[0];
 
 		static Type ScriptType (string name) =>
-			Game.GetType (name) ?? typeof (PolyNavAgent).Assembly.GetType (name) ?? typeof (GameObject).Assembly.GetTypes ().FirstOrDefault (t => t.Name == name && typeof (Component).IsAssignableFrom (t));
+			Game.GetType (name) ?? typeof (GameObject).Assembly.GetTypes ().FirstOrDefault (t => t.Name == name && typeof (Component).IsAssignableFrom (t));
 
 		/// <summary>A named table object under parent, carrying the scripts named in scripts (those in the build).</summary>
 		static GameObject Object (string name, GameObject parent, string scripts = "") {
@@ -267,7 +267,7 @@ namespace Host {
 			if (prefab == null && Named (f.Name) is GameObject at) return at.GetComponent (t) ?? Add (at, t);
 			if (prefab == null && Hero (f, t) is Component part) return part;
 			if (Shared (t)) {
-				IEnumerable<GameObject> scope = prefab == null ? Engine.AllObjects.Where (o => !prefabs.Any (p => o.transform.IsChildOf (p.transform))) : Tree (prefab);
+				IEnumerable<GameObject> scope = prefab == null ? Engine.AllObjects.Where (o => !prefabs.Any (p => o.transform.IsChildOf (p.transform))) : prefab.GetComponentsInChildren<Transform> (true).Select (tr => tr.gameObject);
 				foreach (GameObject o in scope)
 					if (o.GetComponent (t) is Component c) return c;
 				if (Placed.Contains (t)) return null;
@@ -287,9 +287,6 @@ namespace Host {
 
 		static GameObject Named (string field) =>
 			named.TryGetValue (Alias.TryGetValue (field, out string a) ? a : field, out GameObject go) ? go : null;
-
-		static IEnumerable<GameObject> Tree (GameObject root) =>
-			new[] { root }.Concat (root.transform.Cast<Transform> ().SelectMany (c => Tree (c.gameObject)));
 
 		/// <summary>A new empty object named after the field, carrying the field's type and whatever the code asks
 		/// of it; inside a prefab it is the prefab's child.</summary>

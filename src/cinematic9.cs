@@ -47,9 +47,9 @@ public class cinematic9 : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// One line a call, 109|2 to 109|10: three of the narrator, then Europe and the bull in turn
-	/// (109|0 and 109|1 are the narrator's and Europe's labels). The call after the last line
-	/// leaves. The arguments are not used.
+	/// One line a call, 109|2 to 109|10: three of the narrator, then Europe (109|5, 7, 8) and the
+	/// bull (109|6, 9, 10) (109|0 and 109|1 are the narrator's and Europe's labels). The call after
+	/// the last line leaves. The arguments are not used.
 	/// </summary>
 	public void maingameplay(string command, string name)
 	{

@@ -101,8 +101,14 @@ public class start_screen : MonoBehaviour {
 		uisettings.SetActive (true);
 	}
 
+	/// <summary>
+	/// Asks first through popup cloud_exit: its Yes saves and quits, its Back takes the black
+	/// background off again.
+	/// </summary>
 	public void Clicked_Exit () {
-		Application.Quit ();
+		sounds.Instance.play_butt_click_up ();
+		GameObject.Find ("GameMenu").GetComponent<gamemenu> ().BlackBackground_On ();
+		login.ShowPopup (target_popup, "cloud_exit", 3, "1|33", "0|0", "0|0", popup.enumPopupButtons.Yes_No, popup.enumPopupType.question);
 	}
 
 	/// <summary>

@@ -67,7 +67,7 @@ public class DemoTests
 		d.Execute("scene Logo");
 		d.Execute("wait 2"); // the licence is refused
 		d.Execute("call UI_Popup(Clone) Clicked_Text1");
-		Assert.Contains("url: http://gamecloud.example/cloud/zeusquest/zeusquest_desktop_paypal.php?" + globals.SV_RECORD, d.Lines);
+		Assert.Contains(d.Lines, l => l.StartsWith("url: http://gamecloud.example/cloud/") && l.EndsWith("_desktop_paypal.php?" + globals.SV_RECORD));
 		Assert.Equal("quit", d.Lines[^1]);
 	}
 }

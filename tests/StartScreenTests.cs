@@ -63,4 +63,15 @@ public class StartScreenTests
 		Assert.DoesNotContain("popup: restart_game", d.Lines);
 		Assert.Equal("Cinematic1", SceneManager.GetActiveScene().name);
 	}
+
+	[Fact]
+	public void ExitAsksThenQuits()
+	{
+		var d = World.Start("Start");
+		d.Execute("call Scene Clicked_Exit");
+		Assert.Contains("text: Would you like to exit this game?", d.Lines);
+		Assert.DoesNotContain("quit", d.Lines);
+		d.Execute("call UI_Popup(Clone) Clicked_Yes");
+		Assert.Equal("quit", d.Lines[^1]);
+	}
 }

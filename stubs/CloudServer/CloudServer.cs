@@ -25,8 +25,8 @@ namespace Cloud {
 		public static readonly Dictionary<string, Account> Accounts = new Dictionary<string, Account> ();
 		/// <summary>Every e-mail request: the page and the form.</summary>
 		public static readonly List<KeyValuePair<string, NameValueCollection>> Mails = new List<KeyValuePair<string, NameValueCollection>> ();
-		/// <summary>Every licence record asked for (add_user): the form.</summary>
-		public static readonly List<NameValueCollection> Records = new List<NameValueCollection> ();
+		/// <summary>How many licence records were asked for (add_user): the last one's number.</summary>
+		static int records;
 		static string url;
 
 		/// <summary>Starts the server once; returns its base URL, for $GAME_CLOUD_URL.</summary>
@@ -63,49 +63,51 @@ namespace Cloud {
 			foreach (Account a in Accounts.Values)
 				if (a.Id == form["myform_userID"]) user = a;
 
-			switch (path) {
-			// licence: the record is kept, the licence refused
-			case "/cloud/zeusquest/zeusquest_add_user.php":
-				Records.Add (form);
-				return Records.Count + "※|no license|";
-			case "/cloud/zeusquest/zeusquest_get_user.php":
+			// pages by file name; the licence pages carry the game's prefix (NAME_add_user.php)
+			string page = Path.GetFileName (path);
+			if (page.EndsWith ("_add_user.php") || page.EndsWith ("_get_user.php")) page = page.Substring (page.Length - 12);
+			switch (page) {
+			// licence: a record number is given, the licence refused
+			case "add_user.php":
+				return ++records + "※|no license|";
+			case "get_user.php":
 				return "|cannot play|";
 
 			// sign-in: login, or register after the agreement
-			case "/cloud/zeusquest/login.php":
+			case "login.php":
 				if (account == null) return "|new user|";
 				if (account.Password != form["myform_password"]) return "|wrong password|";
 				return account.Id + "※" + account.Name + "※|logged in|";
-			case "/cloud/zeusquest/register.php":
+			case "register.php":
 				if (email == string.Empty || account != null) return "error|";
 				account = Accounts[email] = new Account { Id = (Accounts.Count + 1).ToString (), Password = form["myform_password"] };
 				return account.Id + "※※|logged in|";
 
 			// password change: a code by e-mail, then the code with the new password
-			case "/cloud/zeusquest/password_email.php":
+			case "password_email.php":
 				if (account == null) return "error|";
 				account.Code = Random.Shared.Next (1000, 10000).ToString ();
 				Mails.Add (new KeyValuePair<string, NameValueCollection> ("password_email.php", form));
 				return "|sent|";
-			case "/cloud/zeusquest/password_change.php":
+			case "password_change.php":
 				if (account == null) return "error|";
 				if (account.Code == null || account.Code != form["myform_code"]) return "|wrong code|";
 				account.Password = form["myform_password"];
 				account.Code = null;
 				return "|changed|";
 
-			case "/cloud/zeusquest/name.php":
+			case "name.php":
 				if (user == null) return "error|";
 				user.Name = form["myform_name"];
 				return "|saved|";
-			case "/cloud/zeusquest/sync.php":
+			case "sync.php":
 				if (user == null) return "error|";
 				user.Progress = form;
 				return user.Suspended ? "|suspicious|" : "|synced|";
 
-			case "/cloud/zeusquest/license_email.php":
-			case "/cloud/zeusquest/suspicious_email.php":
-				Mails.Add (new KeyValuePair<string, NameValueCollection> (Path.GetFileName (path), form));
+			case "license_email.php":
+			case "suspicious_email.php":
+				Mails.Add (new KeyValuePair<string, NameValueCollection> (page, form));
 				return "|sent|";
 			}
 			return null;

@@ -5,7 +5,7 @@ using System;
 
 namespace UnityEngine.SceneManagement
 {
-	public enum LoadSceneMode { Single, Additive }
+	public enum LoadSceneMode { Single }
 
 	public struct Scene
 	{
@@ -15,14 +15,14 @@ namespace UnityEngine.SceneManagement
 	public static class SceneManager
 	{
 		static string active;
-		static (string name, LoadSceneMode mode, AsyncOperation op)? pending;
+		static (string name, AsyncOperation op)? pending;
 
 		public static Scene GetActiveScene () => new Scene { name = active ?? "" };
-		public static void LoadScene (string sceneName, LoadSceneMode mode) => pending = (sceneName, mode, null);
+		public static void LoadScene (string sceneName, LoadSceneMode mode) => pending = (sceneName, null);
 		public static AsyncOperation LoadSceneAsync (string sceneName, LoadSceneMode mode)
 		{
 			var op = new AsyncOperation ();
-			pending = (sceneName, mode, op);
+			pending = (sceneName, op);
 			return op;
 		}
 
@@ -32,14 +32,14 @@ namespace UnityEngine.SceneManagement
 		internal static void ProcessPending ()
 		{
 			if (pending == null) return;
-			var (name, mode, op) = pending.Value;
+			var (name, op) = pending.Value;
 			if (op != null) {
 				if (op.progress < 0.9f) { op.progress = Math.Min (0.9f, op.progress + 0.3f); return; }
 				if (!op.allowSceneActivation) return;
 			}
 			pending = null;
-			if (mode == LoadSceneMode.Single) active = name;
-			Engine.LoadScene (name, mode == LoadSceneMode.Single);
+			active = name;
+			Engine.LoadScene (name);
 			op?.Finish ();
 		}
 	}

@@ -46,12 +46,6 @@ namespace UnityEngine
 			Input.EndFrame ();
 		}
 
-		public static void Run (float seconds, float dt = 1 / 30f)
-		{
-			int n = (int)Math.Ceiling (seconds / dt - 1e-4);
-			for (int i = 0; i < n; i++) Step (dt);
-		}
-
 		public static void Reset ()
 		{
 			foreach (var g in objects) {
@@ -112,11 +106,10 @@ namespace UnityEngine
 			if (!act && c is MonoBehaviour m) StopCoroutines (m);
 		}
 
-		internal static void LoadScene (string name, bool single)
+		internal static void LoadScene (string name)
 		{
-			if (single)
-				foreach (var g in objects.ToArray ())
-					if (!g.destroyed && g.transform.parent == null && !g.dontDestroy) DestroyNow (g);
+			foreach (var g in objects.ToArray ())
+				if (!g.destroyed && g.transform.parent == null && !g.dontDestroy) DestroyNow (g);
 			building++;
 			loading = true;
 			try { SceneBuilder?.Invoke (name); } finally { building--; loading = false; }

@@ -1,11 +1,11 @@
 // Stands in for UnityEngine's Input, Touch, KeyCode, Screen and Camera (orthographic, no rendering).
-// Input.SetTouches and Input.SetKey are the stand-in's own members: the host sets what the player does.
+// Input.SetTouches is the stand-in's own member: the host sets the player's touches. No key is ever held.
 using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityEngine
 {
-	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
+	public enum TouchPhase { Began, Moved, Ended }
 
 	public struct Touch
 	{
@@ -14,29 +14,22 @@ namespace UnityEngine
 		public Vector2 position { get; set; }
 	}
 
-	public enum KeyCode { None = 0, Escape = 27 }
+	public enum KeyCode { Escape = 27 }
 
 	public static class Input
 	{
 		static Touch[] current = new Touch[0];
-		static readonly HashSet<string> held = new HashSet<string> ();
 
 		/// <summary>Stand-in: the touches that touchCount/GetTouch report this frame (cleared after the frame).</summary>
 		public static void SetTouches (params Touch[] touches) => current = touches ?? new Touch[0];
 
-		/// <summary>Stand-in: holds or releases a key, by Unity's key name ("escape").</summary>
-		public static void SetKey (string name, bool down)
-		{
-			if (down) held.Add (name.ToLowerInvariant ()); else held.Remove (name.ToLowerInvariant ());
-		}
-
 		internal static void EndFrame () => current = new Touch[0];
-		internal static void Reset () { EndFrame (); held.Clear (); }
+		internal static void Reset () => EndFrame ();
 
 		public static int touchCount => current.Length;
 		public static Touch GetTouch (int index) => current[index];
-		public static bool GetKey (KeyCode key) => GetKey (key.ToString ());
-		public static bool GetKey (string name) => held.Contains (name.ToLowerInvariant ());
+		public static bool GetKey (KeyCode key) => false;
+		public static bool GetKey (string name) => false;
 	}
 
 	public struct Resolution

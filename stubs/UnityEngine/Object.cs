@@ -129,7 +129,6 @@ namespace UnityEngine
 
 		internal Component AddRaw (Type type)
 		{
-			if (type == typeof (RectTransform)) return UseRectTransform ();
 			var c = (Component)Activator.CreateInstance (type, true);
 			c.go = this;
 			components.Add (c);
