@@ -19,6 +19,10 @@ namespace Host {
 		readonly HashSet<object> boxes = new HashSet<object> ();
 		int score, life;
 		string inventory;
+		bool ended;
+
+		/// <summary>The scenes that the lite edition opens before Map1's Demo gate; every other one is Premium.</summary>
+		static readonly string[] Lite = { "Logo", "Start", "Cinematic1", "Island1_Beach", "Cinematic2", "Island1_Akrotiri", "Map1", "Demo", "Gameover" };
 
 		public List<string> Lines { get; } = new List<string> ();
 
@@ -26,14 +30,14 @@ namespace Host {
 
 		static Driver () {
 			Application.urlOpened += url => current?.Print ("url: " + url);
-			Application.quitting += () => current?.Print ("quit");
+			Application.quitting += () => { if (current != null) { current.Print ("quit"); current.ended = true; } };
 		}
 
 		public void Start (string scene) {
 			current = this;
 			if (string.IsNullOrEmpty (Environment.GetEnvironmentVariable ("GAME_CLOUD_URL")))
 				Environment.SetEnvironmentVariable ("GAME_CLOUD_URL", Cloud.CloudServer.Start ());
-			Engine.SceneBuilder = name => { Print ("scene: " + name); Scenes.Build (name); };
+			Engine.SceneBuilder = Build;
 			score = globals.score;
 			life = globals.life;
 			inventory = string.Join (",", globals.inventoryspace);
@@ -41,7 +45,19 @@ namespace Host {
 			Run (0.5f);
 		}
 
-		/// <summary>Runs one command line; false after quit.</summary>
+		/// <summary>The scene builder: a Premium scene is built only while the store answers paid, whatever asked
+		/// for it; else the Demo scene loads instead, as Map1 sends the lite edition there.</summary>
+		void Build (string name) {
+			if (!Lite.Contains (name) && !UnityEngine.Purchasing.Billing.Restore ()) {
+				Print ("locked: " + name);
+				SceneManager.LoadScene ("Demo", LoadSceneMode.Single);
+				return;
+			}
+			Print ("scene: " + name);
+			Scenes.Build (name);
+		}
+
+		/// <summary>Runs one command line; false once the game has quit (the quit command or its own).</summary>
 		public bool Execute (string commandLine) {
 			string[] w = commandLine.Split ((char[])null, StringSplitOptions.RemoveEmptyEntries);
 			if (w.Length == 0) return true;
@@ -52,13 +68,13 @@ namespace Host {
 				case "call": Call (w[1], w[2], w.Skip (3).ToArray ()); Run (3 * Dt); break;
 				case "scene": SceneManager.LoadScene (w[1], LoadSceneMode.Single); Run (0.5f); break;
 				case "state": State (); break;
-				case "quit": Application.Quit (); return false;
+				case "quit": Application.Quit (); break;
 				default: Print ("unknown command: " + w[0]); break;
 				}
 			} catch (Exception e) when (e is IndexOutOfRangeException || e is FormatException || e is MissingMemberException) {
 				Print ("error: " + (e is MissingMemberException ? e.Message : "usage: " + commandLine));
 			}
-			return true;
+			return !ended;
 		}
 
 		void Run (float seconds) {
@@ -68,11 +84,11 @@ namespace Host {
 			}
 		}
 
-		/// <summary>A touch on the named object (none: the screen's middle): a Began frame, then an Ended one.</summary>
+		/// <summary>A touch on the named object, the newest with a collider first (none: the screen's middle): a Began frame, then an Ended one.</summary>
 		void Tap (string name) {
 			Vector2 screen = new Vector2 (Screen.width / 2f, Screen.height / 2f);
 			if (name != null) {
-				GameObject go = Engine.AllObjects.Where (o => o.name == name && o.activeInHierarchy)
+				GameObject go = Engine.AllObjects.Reverse ().Where (o => o.name == name && o.activeInHierarchy)
 					.OrderBy (o => o.GetComponentInChildren<Collider2D> () == null).FirstOrDefault ();
 				Collider2D col = go?.GetComponentInChildren<Collider2D> ();
 				Vector2 at = col != null ? Spot (col) : go != null ? go.transform.position : Scenes.FreePoint ();
@@ -122,9 +138,9 @@ namespace Host {
 		static object Convert (string s, Type t) =>
 			t.IsEnum ? Enum.Parse (t, s) : System.Convert.ChangeType (s, t, CultureInfo.InvariantCulture);
 
-		/// <summary>The named object, active ones first; null when there is none.</summary>
+		/// <summary>The newest object of that name and active state (the window on top); null when there is none.</summary>
 		static GameObject Find (string name, bool active) =>
-			Engine.AllObjects.FirstOrDefault (o => o.name == name && o.activeInHierarchy == active);
+			Engine.AllObjects.LastOrDefault (o => o.name == name && o.activeInHierarchy == active);
 
 		/// <summary>The state, a line each, marked "state:" apart from the lines of what happens.</summary>
 		void State () {

@@ -1,5 +1,5 @@
 // The start: `dotnet run --project host [-- SCENE]` builds the first scene (Logo) or the named one, then runs
-// the commands read from standard input, one a line, printing what a player would see.
+// the commands read from standard input, one a line, printing what a player would see, until the game quits.
 using System;
 
 namespace Host {

@@ -32,7 +32,7 @@ public class CinematicTests
 	[Fact]
 	public void Cinematic7WithThePriestSailsOnFromMap1()
 	{
-		var d = World.Start("Start");
+		var d = World.Start("Start", paid: true);
 		globals.gameprogress = 4;
 		d.Execute("scene Cinematic7");
 		Assert.True(Shown(d, "What's this box?"));
@@ -49,7 +49,7 @@ public class CinematicTests
 	[Fact]
 	public void Cinematic7SkipGoesBackAtOnceToTheIslandOfTheNewPart()
 	{
-		var d = World.Start("Start");
+		var d = World.Start("Start", paid: true);
 		globals.gameprogress = 5;
 		globals.pistawasplaying = 30;
 		globals.inventoryspace[1] = 48; // the time machine's first stage
@@ -66,7 +66,7 @@ public class CinematicTests
 	[Fact]
 	public void Cinematic9CarriesEuropeToKnossos()
 	{
-		var d = World.Start("Cinematic9");
+		var d = World.Start("Cinematic9", paid: true);
 		Assert.True(Shown(d, "And so Zeus transformed into a bull and carried Europe all the way to Crete..."));
 
 		Tap(d, 1);
@@ -130,7 +130,7 @@ public class CinematicTests
 	[Fact]
 	public void Cinematic6UnlocksTheMechanismOverTheMapThenGoesOnInOia()
 	{
-		var d = World.Start("Cinematic6");
+		var d = World.Start("Cinematic6", paid: true);
 		// Zeus's animation events and taps take turns until the scene is left.
 		for (int i = 0; i < 30 && SceneManager.GetActiveScene().name == "Cinematic6"; i++)
 		{

@@ -148,7 +148,7 @@ public class CloudTests
 
 		var password = Window<password>("UI_Password(Clone)");
 		password.input_code.text = "0000";
-		password.input_password.text = "new-secret";
+		d.Execute("call input_password set_text new-secret"); // the password window's field, over the login window's
 		d.Execute("call UI_Password(Clone) Clicked_ok");
 		Assert.Contains(d.Lines, l => l.StartsWith("text: The 4 digit email verification code"));
 		d.Execute("call UI_Popup(Clone) Clicked_Yes");

@@ -45,7 +45,7 @@ public class DemoTests
 	[Fact]
 	public void ReviewFacebookAndPaypalOpenTheirPages()
 	{
-		var d = World.Start("Island1_Caldera");
+		var d = World.Start("Island1_Caldera", paid: true);
 		globals.SV_HELP = 0;
 		globals.last_tip_time = System.DateTime.Now.ToBinary().ToString();
 		d.Execute("call GameMenu Click_Tips"); // the next tip is minutes away: the wait window

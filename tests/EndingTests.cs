@@ -9,7 +9,7 @@ public class EndingTests
 	/// <summary>The last scene after the flight: the console fixed, the Disc of Phaistos held and picked.</summary>
 	static Host.Driver AtTheConsoleWithTheDisc()
 	{
-		var d = World.Start("Start");
+		var d = World.Start("Start", paid: true);
 		globals.gameprogress = 8;
 		globals.itemsstate[244] = 3;
 		globals.inventoryspace[1] = 100;

@@ -50,7 +50,7 @@ public class HelpTests
 	[Fact]
 	public void APaidTipInFiraShowsWhichTwoItemsToCombine()
 	{
-		var d = World.Start("Island1_Fira");
+		var d = World.Start("Island1_Fira", paid: true);
 		globals.SV_HELP = 0;
 		globals.score = 10;
 		globals.itemsstate[61] = 4; // the painter is done with; the flower and the brush are held

@@ -1,3 +1,5 @@
+using UnityEngine.Purchasing;
+using UnityEngine.SceneManagement;
 using Xunit;
 
 /// <summary>The program's start, driven through the host as a player would.</summary>
@@ -14,13 +16,16 @@ public class HostTests
 	}
 
 	[Fact]
-	public void TheGoatAnswersTheHand ()
+	public void APremiumSceneOpensOnlyWhileTheStoreAnswersPaid ()
 	{
-		var game = World.Start ("Island1_Beach");
-		game.Execute ("tap katsika");
-		game.Execute ("wait 3"); // Zeus walks to the goat and his action menu opens
-		Assert.Equal (1, globals.gui_xeirismos);
-		game.Execute ("call Zeus ClickCommand hand"); // the action menu's hand button
-		Assert.Contains ("text: Goat: Don't touch me you creep!", game.Lines);
+		var game = World.Start ("Island3_Festos");
+		game.Execute ("call Game GotoPista 20"); // Oia, asked for from the Demo scene
+		game.Execute ("wait 2");
+		Assert.Equal (new[] { "locked: Island3_Festos", "scene: Demo", "locked: Island1_Oia", "scene: Demo" }, game.Lines.FindAll (l => l.StartsWith ("locked: ") || l.StartsWith ("scene: ")));
+		Assert.Equal ("Demo", SceneManager.GetActiveScene ().name);
+
+		Billing.SetPaidForTest (true);
+		game.Execute ("scene Island3_Festos");
+		Assert.Equal ("Island3_Festos", SceneManager.GetActiveScene ().name);
 	}
 }

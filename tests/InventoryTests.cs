@@ -8,7 +8,7 @@ public class InventoryTests
 	/// <summary>The game in scene with these items held (slots 1 on).</summary>
 	static Driver Holding(string scene, params int[] items)
 	{
-		Driver d = World.Start("Island1_Beach");
+		Driver d = World.Start("Island1_Beach", paid: true);
 		items.CopyTo(globals.inventoryspace, 1);
 		d.Execute("scene " + scene);
 		return d;

@@ -17,7 +17,7 @@ public class MiniGameTests
 	/// <summary>The scene loaded from the Start scene with the state that setup gives.</summary>
 	static Driver In(string scene, Action setup)
 	{
-		var d = World.Start("Start");
+		var d = World.Start("Start", paid: true);
 		setup();
 		d.Execute("scene " + scene);
 		return d;
@@ -154,7 +154,7 @@ public class MiniGameTests
 	[Fact]
 	public void TheRightWaysThroughTheLabyrinthLeadOutToFestos()
 	{
-		var d = World.Start("Island3_Knossos_Labyrinth");
+		var d = World.Start("Island3_Knossos_Labyrinth", paid: true);
 		Do(d, "tap", "tap", "wait 1");
 		foreach (string way in new[] { "arrowU", "arrowR", "arrowU", "arrowR", "arrowL" })
 			Do(d, "tap " + way, "wait 4");
@@ -166,7 +166,7 @@ public class MiniGameTests
 	[Fact]
 	public void AWrongTurnInTheLabyrinthEndsLostOutsideWithALifeLess()
 	{
-		var d = World.Start("Island3_Knossos_Labyrinth");
+		var d = World.Start("Island3_Knossos_Labyrinth", paid: true);
 		Do(d, "tap", "tap", "wait 1", "tap arrowL", "wait 4"); // the first room's way is up
 		for (int i = 0; i < 4; i++) // any open way of the rooms after it
 			Do(d, "tap " + new[] { "arrowU", "arrowL", "arrowR" }.First(a => Engine.AllObjects.Any(o => o.name == a && o.activeInHierarchy)), "wait 4");

@@ -38,7 +38,7 @@ public class ScenesTests
 		Console.SetError(errors); // script exceptions are logged there
 		try
 		{
-			var game = World.Start(scene);
+			var game = World.Start(scene, paid: true);
 			foreach (var step in intro.Split(';', StringSplitOptions.RemoveEmptyEntries))
 				game.Execute(step); // the scene's opening: its animation event, or taps through its first lines
 			game.Execute("tap " + character);

@@ -71,7 +71,7 @@ public class StartScreenTests
 		d.Execute("call Scene Clicked_Exit");
 		Assert.Contains("text: Would you like to exit this game?", d.Lines);
 		Assert.DoesNotContain("quit", d.Lines);
-		d.Execute("call UI_Popup(Clone) Clicked_Yes");
+		Assert.False(d.Execute("call UI_Popup(Clone) Clicked_Yes")); // the program ends with the game
 		Assert.Equal("quit", d.Lines[^1]);
 	}
 }

@@ -20,7 +20,7 @@ public class TravelTests
 	/// <summary>A scene's exit arrow taken: the walk to it, the closing overlay, the next scene.</summary>
 	static Host.Driver Leave(string scene)
 	{
-		var d = World.Start(scene);
+		var d = World.Start(scene, paid: true);
 		d.Execute("tap arrow");
 		d.Execute("wait 5");
 		return d;
@@ -51,7 +51,7 @@ public class TravelTests
 	[Fact]
 	public void TheBoatFromMap1ReachesMap2AndSailsOnToMilos()
 	{
-		var d = World.Start("Start");
+		var d = World.Start("Start", paid: true);
 		globals.gameprogress = 4;
 		globals.gameplay_lockgame = 105;
 		d.Execute("scene Map1");

@@ -24,10 +24,14 @@ static class World
 		Environment.SetEnvironmentVariable("GAME_DATA_DIR", dir);
 	}
 
-	public static Driver Start(string scene)
+	/// <summary>The game started in scene; paid: this test makes the store answer paid, as a scene that the lite
+	/// edition keeps for Premium needs (the engine's reset takes the answer back before the next test).</summary>
+	public static Driver Start(string scene, bool paid = false)
 	{
 		NewDataFolder();
 		Engine.Reset();
+		if (paid)
+			UnityEngine.Purchasing.Billing.SetPaidForTest(true);
 		Reload();
 		var driver = new Driver(TextWriter.Null);
 		driver.Start(scene);
