@@ -84,12 +84,12 @@ public class login : MonoBehaviour {
 	/// security. A failed request or an "error|" answer is answered with an empty string.
 	/// </summary>
 	public static IEnumerator Post (string page, WWWForm form, bool securepage, Answered method) {
-		WWW www = new WWW ((securepage ? "https" : "http") + "://gamecloud.example/cloud/" + page, form);
+		WWW www = new WWW ((securepage ? "https" : "http") + "://gamecloud.example/cloud/zeusquest/" + page, form);
 		yield return www;
 
 		//try again without secure
 		if (www.error != null && securepage) {
-			www = new WWW ("http://gamecloud.example/cloud/" + page, form);
+			www = new WWW ("http://gamecloud.example/cloud/zeusquest/" + page, form);
 			yield return www;
 		}
 
