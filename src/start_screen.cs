@@ -112,6 +112,62 @@ public class start_screen : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// Over a saved game the popup asks first; its Yes wipes the save and calls click_new_game(1).
+	/// Without a cloud account nothing is wiped: click_new_game offers the login.
+	/// </summary>
+	public void Clicked_NewCloud () {
+		sounds.Instance.play_butt_click_up ();
+		if (HasSave () && string.Compare (globals.GL_LOGGEDIN, string.Empty) != 0) {
+			login.ShowPopup (target_popup, "restart_game2", 3, "101|19", "0|0", "0|0", popup.enumPopupButtons.Yes_No, popup.enumPopupType.question);
+		} else {
+			click_new_game (1);
+		}
+	}
+
+	/// <summary>
+	/// Asks the cloud for the account's synced progress (load.php); without an account the popup
+	/// offers the login, without internet the player is told so.
+	/// </summary>
+	public void Clicked_ContinueCloud () {
+		if (string.Compare (globals.GL_LOGGEDIN, string.Empty) == 0) {
+			sounds.Instance.play_butt_click_up ();
+			login.ShowPopup (target_popup, "cloud_feature", 4, "1|4", "1|27", "0|0", popup.enumPopupButtons.Text1, popup.enumPopupType.info);
+		} else if (!login.Online ()) {
+			login.ShowAlert (target_popup, "none", "0|95");
+		} else {
+			WWWForm form = new WWWForm();
+			form.AddField("myform_userID", globals.GL_LOGGEDIN);
+			form.AddField("myform_email", globals.SV_USER_EMAIL);
+			form.AddField("myform_hash", globals.CL_HASHCODE);
+			StartCoroutine (login.Post ("load.php", form, true, Loaded));
+		}
+	}
+
+	/// <summary>
+	/// gameprogress※score※life※pistaplaying※itemsstate※inventoryspace※|loaded|: it becomes the
+	/// save, and the game goes on from it as from a local one. An account with no progress synced
+	/// is told to sync its game.
+	/// </summary>
+	void Loaded (string answer) {
+		string[] all_values = answer.Split ('※');
+		if (answer == string.Empty) {
+			login.ShowAlert (target_popup, "none", "0|10");
+		} else if (answer.IndexOf ("|loaded|") < 0 || all_values [0] == "0") {
+			login.ShowAlert (target_popup, "none", "2|2");
+		} else {
+			PlayerPrefs.SetInt ("gameprogress", int.Parse (all_values [0]));
+			PlayerPrefs.SetInt ("score", int.Parse (all_values [1]));
+			PlayerPrefs.SetInt ("life", int.Parse (all_values [2]));
+			PlayerPrefs.SetInt ("pistaplaying", int.Parse (all_values [3]));
+			PlayerPrefs.SetString ("itemsstate", all_values [4]);
+			PlayerPrefs.SetString ("inventoryspace", all_values [5]);
+			PlayerPrefs.Save ();
+			globals.load_globals ();
+			Clicked_ContinueLocal ();
+		}
+	}
+
+	/// <summary>
 	/// 0 a new local game, 1 a new cloud game. The game state is reset as the end of the game
 	/// resets it (termatisma.FinishExitGame), saved, and the opening cinematic starts. The bought
 	/// Premium (GL_UNLOCKGAME) is a licence, not progress, so it stays. The cloud game is synced

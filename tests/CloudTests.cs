@@ -51,6 +51,9 @@ public class CloudTests
 		d.Execute("wait 2");
 		Assert.Contains("popup: cloud_warez3", d.Lines.Skip(lines));
 		Assert.DoesNotContain("scene: Start", d.Lines);
+		d.Execute("call UI_Popup(Clone) Clicked_Text1");
+		Assert.Contains(d.Lines, l => l.StartsWith("url: http://gamecloud.example/cloud/") && l.EndsWith("_desktop_paypal.php?" + globals.SV_RECORD));
+		Assert.Equal("quit", d.Lines[^1]);
 	}
 
 	[Fact]
@@ -68,13 +71,17 @@ public class CloudTests
 	}
 
 	[Fact]
-	public void ASuspendedAccountHoldsTheCloudGameBackAndItsEmailReachesTheServer()
+	public void ASuspendedAccountHoldsTheNewCloudGameBackAndItsEmailReachesTheServer()
 	{
 		var d = Start("Start");
-		LoggedIn("suspended@mail.example").Suspended = true;
+		Environment.SetEnvironmentVariable("GAME_CLOUD_SUSPENDED", "other@mail.example,suspended@mail.example");
+		var account = LoggedIn("suspended@mail.example");
+		globals.gameprogress = 5;
 
-		d.Execute("call Scene click_new_game 1");
+		d.Execute("call Scene Clicked_NewCloud");
+		d.Execute("call UI_Popup(Clone) Clicked_Yes"); // over a save it asks first
 		d.Execute("wait 1");
+		Assert.Equal("0", account.Progress["myform_gameprogress"]);
 		Assert.Equal(1, globals.SV_SUSPICIOUS);
 		Assert.Equal("Start", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 
@@ -116,6 +123,30 @@ public class CloudTests
 		Assert.Equal("", globals.GL_LOGGEDIN);
 		Assert.Equal("", globals.SV_USER_EMAIL);
 		Assert.Equal("", globals.SV_USER_NAME);
+	}
+
+	[Fact]
+	public void ProgressSyncedFromOneSaveComesBackThroughContinueFromCloud()
+	{
+		var d = Start("Start");
+		var account = LoggedIn("two@mail.example");
+		d.Execute("call Scene Clicked_ContinueCloud");
+		Assert.Contains("text: Log in to Cloud and Sync your game.", d.Lines); // nothing synced yet
+		globals.gameprogress = 3;
+		globals.score = 40;
+		globals.pistaplaying = 12;
+		globals.itemsstate[32] = 2;
+		globals.inventoryspace[1] = 9;
+		LogOutInCloudInfo(d);
+
+		d = Start("Start"); // a fresh save, the same account
+		(globals.GL_LOGGEDIN, globals.SV_USER_EMAIL) = (account.Id, "two@mail.example");
+		d.Execute("call Scene Clicked_ContinueCloud");
+		d.Execute("wait 1");
+
+		Assert.Equal("Island1_Akrotiri", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+		World.Reload();
+		Assert.Equal((3, 40, 2, 9), (globals.gameprogress, globals.score, globals.itemsstate[32], globals.inventoryspace[1]));
 	}
 
 	[Fact]

@@ -1,7 +1,9 @@
 // Stands in for the game's cloud server: the sign-in, progress and e-mail pages (gamecloud.example) and the
 // licence pages (savehub.example) that the scripts post their forms to. A small HTTP server on 127.0.0.1;
 // WWW sends the *.example hosts to it through $GAME_CLOUD_URL. It keeps what it is sent in memory and answers
-// in the formats the scripts read. Every licence question is refused.
+// in the formats the scripts read. Every licence question is refused. The accounts whose e-mails
+// $GAME_CLOUD_SUSPENDED lists (comma-separated) are suspended; each e-mail it sends is printed on standard
+// output as "mail: EMAIL PAGE [CODE]".
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -15,7 +17,6 @@ using System.Web;
 namespace Cloud {
 	public class Account {
 		public string Id, Password, Name = string.Empty, Code;
-		public bool Suspended;
 		/// <summary>The last progress synced: the form's fields.</summary>
 		public NameValueCollection Progress;
 	}
@@ -60,8 +61,9 @@ namespace Cloud {
 			string email = form["myform_email"] ?? string.Empty;
 			Accounts.TryGetValue (email, out Account account);
 			Account user = null;
-			foreach (Account a in Accounts.Values)
-				if (a.Id == form["myform_userID"]) user = a;
+			string userEmail = null;
+			foreach (var a in Accounts)
+				if (a.Value.Id == form["myform_userID"]) (user, userEmail) = (a.Value, a.Key);
 
 			// pages by file name; the licence pages carry the game's prefix (NAME_add_user.php)
 			string page = Path.GetFileName (path);
@@ -87,8 +89,7 @@ namespace Cloud {
 			case "password_email.php":
 				if (account == null) return "error|";
 				account.Code = Random.Shared.Next (1000, 10000).ToString ();
-				Mails.Add (new KeyValuePair<string, NameValueCollection> ("password_email.php", form));
-				return "|sent|";
+				return Mail (page, form, " " + account.Code);
 			case "password_change.php":
 				if (account == null) return "error|";
 				if (account.Code == null || account.Code != form["myform_code"]) return "|wrong code|";
@@ -103,14 +104,25 @@ namespace Cloud {
 			case "sync.php":
 				if (user == null) return "error|";
 				user.Progress = form;
-				return user.Suspended ? "|suspicious|" : "|synced|";
+				bool suspended = Array.IndexOf ((Environment.GetEnvironmentVariable ("GAME_CLOUD_SUSPENDED") ?? "").Split (','), userEmail) >= 0;
+				return suspended ? "|suspicious|" : "|synced|";
+			case "load.php":
+				if (user == null) return "error|";
+				if (user.Progress == null) return "|no progress|";
+				string[] keys = { "gameprogress", "score", "life", "pistaplaying", "itemsstate", "inventoryspace" };
+				return string.Join ("※", Array.ConvertAll (keys, k => user.Progress["myform_" + k])) + "※|loaded|";
 
 			case "license_email.php":
 			case "suspicious_email.php":
-				Mails.Add (new KeyValuePair<string, NameValueCollection> (page, form));
-				return "|sent|";
+				return Mail (page, form, string.Empty);
 			}
 			return null;
+		}
+
+		static string Mail (string page, NameValueCollection form, string code) {
+			Mails.Add (new KeyValuePair<string, NameValueCollection> (page, form));
+			Console.WriteLine ("mail: " + form["myform_email"] + " " + page + code);
+			return "|sent|";
 		}
 	}
 }
