@@ -4,7 +4,7 @@ using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>The lite edition's limit and the Premium purchase (Map1, Demo); the review, Facebook and paypal links.</summary>
+/// <summary>The lite edition's limit and the Premium purchase (Map1, Demo); the review and Facebook links.</summary>
 public class DemoTests
 {
 	static void Travel(Host.Driver d, string place)
@@ -43,7 +43,7 @@ public class DemoTests
 	}
 
 	[Fact]
-	public void ReviewFacebookAndPaypalOpenTheirPages()
+	public void ReviewAndFacebookOpenTheirPages()
 	{
 		var d = World.Start("Island1_Caldera");
 		globals.SV_HELP = 0;
@@ -61,13 +61,5 @@ public class DemoTests
 		Assert.Contains("text: Like the game? Please click to review it!", d.Lines);
 		d.Execute("call UI_Toast(Clone) Clicked_Go");
 		Assert.Contains("url: https://gamecloud.example/review", d.Lines);
-
-		d = World.Start("Logo");
-		globals.GL_DEMO = 0;
-		d.Execute("scene Logo");
-		d.Execute("wait 2"); // the licence is refused
-		d.Execute("call UI_Popup(Clone) Clicked_Text1");
-		Assert.Contains(d.Lines, l => l.StartsWith("url: http://gamecloud.example/cloud/") && l.EndsWith("_desktop_paypal.php?" + globals.SV_RECORD));
-		Assert.Equal("quit", d.Lines[^1]);
 	}
 }

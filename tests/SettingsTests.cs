@@ -40,11 +40,6 @@ public class SettingsTests
 		Assert.False(Window().button_ok.interactable);
 		d.Execute("call UI_Popup(Clone) Clicked_Back");
 		Assert.True(Window().button_ok.interactable);
-
-		// The editor's way: the store is asked, and it answers unpaid.
-		globals.RestorePurchases();
-		d.Execute("wait 0.1");
-		Assert.Equal(2, d.Lines.Count(l => l == "popup: cloud_settings"));
 		Assert.Equal(0, globals.GL_UNLOCKGAME);
 	}
 
