@@ -4,8 +4,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// The reflection in the ocean (pista 2), reached from the beach after its narration 102|0. Zeus
-/// remembers who he is; the priest will now know him (priest state 30 becomes 6), and the beach
-/// is entered again with lockgame 50.
+/// remembers who he is; he is washed (the ocean, item 7, at 2), the priest will now know him
+/// (priest state 30 becomes 6), and the beach is entered again with lockgame 50.
 /// </summary>
 public class cinematic2 : MonoBehaviour 
 {
@@ -28,16 +28,14 @@ public class cinematic2 : MonoBehaviour
 	{
 		// Taps reach maingameplay through gameplay only while lockgame is 0; iState(0) is the step.
 		globals.gameplay_lockgame = 0;
-		tgamemenu.ShowSkipButton();
 		maingameplay(string.Empty, string.Empty);
 	}
 	
 	/// <summary>
-	/// Skip and the step after the last line end here. The beach's lockgame 50 places Zeus by the
-	/// water and shows the ocean achievement; it ends no cinematic itself, so the flag is cleared
-	/// here.
+	/// The step after the last line ends here. The beach's lockgame 50 places Zeus by the water and
+	/// shows the ocean achievement; it ends no cinematic itself, so the flag is cleared here.
 	/// </summary>
-	public void Clicked_Skip()
+	public void GoBackToBeach()
 	{
 		if(globals.gameplay_showingtext == 1)
 		{
@@ -45,6 +43,7 @@ public class cinematic2 : MonoBehaviour
 		}
 		gmply.StopSpriteTalking();
 		
+		gmply.iStateM(7,2);
 		gmply.iStateM(30,6);
 		gmply.iStateM(0,0);
 		
@@ -79,7 +78,7 @@ public class cinematic2 : MonoBehaviour
 		}
 		else
 		{
-			Clicked_Skip();
+			GoBackToBeach();
 		}
 	}
 }

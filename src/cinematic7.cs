@@ -17,6 +17,11 @@ public class cinematic7 : MonoBehaviour
 	{
 		globals.pistaplaying = 7;
 		globals.gameplay_cinematic = 1;
+		// A Continue comes from the Start scene as from this one; the saved scene of the part stays.
+		if(globals.pistawasplaying != 7)
+		{
+			globals.pistapart = globals.pistawasplaying;
+		}
 		
 		if(globals.SV_MUSIC == 1)
 		{
@@ -35,17 +40,16 @@ public class cinematic7 : MonoBehaviour
 			tgamemenu.DisapearInventoryItemNo(43 + globals.gameprogress);
 			tgamemenu.GetInventoryItem(44 + globals.gameprogress);
 		}
-		tgamemenu.ShowSkipButton();
 		maingameplay(string.Empty, string.Empty);
 	}
 	
 	/// <summary>
-	/// Skip and the step after the last line end here. Progress 4 sails on from Map1 (its lockgame
-	/// 105 boat trip leads to Map2). A new part goes back to the scene it was found in
-	/// (pistawasplaying), whose arrival runs at lockgame 100 in Delos Lions and 130 in Kastro, Dasos
-	/// and Mykonos, and finishes the cinematic there.
+	/// The step after the last line ends here. Progress 4 sails on from Map1 (its lockgame 105 boat
+	/// trip leads to Map2). A new part goes back to the scene it was found in (pistapart), whose
+	/// arrival runs at lockgame 100 in Delos Lions and 130 in Kastro, Dasos and Mykonos, and
+	/// finishes the cinematic there.
 	/// </summary>
-	public void Clicked_Skip()
+	public void GoToNextPista()
 	{
 		if(globals.gameplay_showingtext == 1)
 		{
@@ -60,7 +64,7 @@ public class cinematic7 : MonoBehaviour
 		}
 		else
 		{
-			if(globals.pistawasplaying == 30)
+			if(globals.pistapart == 30)
 			{
 				globals.gameplay_lockgame = 100;
 			}
@@ -68,7 +72,7 @@ public class cinematic7 : MonoBehaviour
 			{
 				globals.gameplay_lockgame = 130;
 			}
-			gmply.GotoPista(globals.pistawasplaying);
+			gmply.GotoPista(globals.pistapart);
 		}
 	}
 	
@@ -105,7 +109,7 @@ public class cinematic7 : MonoBehaviour
 			}
 			else
 			{
-				Clicked_Skip();
+				GoToNextPista();
 			}
 		}
 		else
@@ -135,7 +139,7 @@ public class cinematic7 : MonoBehaviour
 			}
 			else
 			{
-				Clicked_Skip();
+				GoToNextPista();
 			}
 		}
 	}

@@ -27,14 +27,14 @@ public class cinematic9 : MonoBehaviour
 	{
 		// Taps reach maingameplay through gameplay only while lockgame is 0; iState(0) is the step.
 		globals.gameplay_lockgame = 0;
-		tgamemenu.ShowSkipButton();
+		tgamemenu.ShowAchievement(20);
 		maingameplay(string.Empty, string.Empty);
 	}
 	
 	/// <summary>
-	/// Skip and the step after the last line end here.
+	/// The step after the last line ends here.
 	/// </summary>
-	public void Clicked_Skip()
+	public void GoToKnossos()
 	{
 		if(globals.gameplay_showingtext == 1)
 		{
@@ -72,7 +72,7 @@ public class cinematic9 : MonoBehaviour
 		}
 		else
 		{
-			Clicked_Skip();
+			GoToKnossos();
 		}
 	}
 }

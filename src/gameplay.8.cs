@@ -630,7 +630,7 @@ public void Clicked_Exit()
 }
 
 /// <summary>
-/// Only the scenes with a skip button support skipping. Elsewhere the skip button does nothing.
+/// Only two scenes support skipping. Elsewhere the skip button does nothing.
 /// </summary>
 public void Clicked_Skip()
 {
@@ -644,9 +644,6 @@ public void Clicked_Skip()
     {
         Cisland1_beach.Clicked_Skip();
     }
-    else if (scene_name == "Cinematic2") Ccinematic2.Clicked_Skip();
-    else if (scene_name == "Cinematic7") Ccinematic7.Clicked_Skip();
-    else if (scene_name == "Cinematic9") Ccinematic9.Clicked_Skip();
 }
 
 public void Intro_show_tube_infrontzeus1(int which)

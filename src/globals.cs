@@ -47,6 +47,8 @@ public class globals {
 	public static int total_tips_shown = 0;
 	// Bit n set: achievement n was shown (gamemenu.ShowAchievement).
 	public static int SV_ACHIEVEMENTS = 0;
+	// The scene whose time machine part Cinematic7 shows (cinematic7 goes back there).
+	public static int pistapart = 0;
 
 	// Play state.
 	public static int pistawasplaying = 0;
@@ -110,6 +112,7 @@ public class globals {
 		PlayerPrefs.SetString ("last_tip_time", last_tip_time);
 		PlayerPrefs.SetInt ("total_tips_shown", total_tips_shown);
 		PlayerPrefs.SetInt ("SV_ACHIEVEMENTS", SV_ACHIEVEMENTS);
+		PlayerPrefs.SetInt ("pistapart", pistapart);
 		PlayerPrefs.Save ();
 	}
 
@@ -135,6 +138,7 @@ public class globals {
 		last_tip_time = PlayerPrefs.GetString ("last_tip_time", last_tip_time);
 		total_tips_shown = PlayerPrefs.GetInt ("total_tips_shown", total_tips_shown);
 		SV_ACHIEVEMENTS = PlayerPrefs.GetInt ("SV_ACHIEVEMENTS", SV_ACHIEVEMENTS);
+		pistapart = PlayerPrefs.GetInt ("pistapart", pistapart);
 		load_array (itemsstate_save, itemsstate);
 		load_array (inventoryspace_save, inventoryspace);
 	}

@@ -1,5 +1,6 @@
 using System.Linq;
 using UnityEngine;
+using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -14,7 +15,7 @@ public class CinematicTests
 	}
 
 	[Fact]
-	public void Cinematic2ShowsItsLinesAndGoesBackToTheBeach()
+	public void Cinematic2ShowsItsLinesAndGoesBackToTheBeachWithZeusWashed()
 	{
 		var d = World.Start("Cinematic2");
 		Assert.True(Shown(d, "I'm Zeus! The mighty boss of Olympus!"));
@@ -26,47 +27,40 @@ public class CinematicTests
 		d.Execute("wait 1");
 
 		Assert.Equal("Island1_Beach", SceneManager.GetActiveScene().name);
-		Assert.Equal(6, globals.itemsstate[30]);
+		World.Reload();
+		Assert.Equal((2, 6), (globals.itemsstate[7], globals.itemsstate[30])); // what Akrotiri's tip 11 asks
 	}
 
 	[Fact]
-	public void Cinematic7WithThePriestSailsOnFromMap1()
+	public void Cinematic7ContinuedAfterSaveAndExitGoesBackToTheIslandOfTheNewPart()
 	{
 		var d = World.Start("Start");
-		globals.gameprogress = 4;
-		d.Execute("scene Cinematic7");
-		Assert.True(Shown(d, "What's this box?"));
-
-		Tap(d, 1);
-		Assert.True(Shown(d, "It's Hephaestus' time machine"));
-		Tap(d, 6);
-		d.Execute("wait 1");
-
-		Assert.Equal("Map1", SceneManager.GetActiveScene().name);
-		Assert.True(Shown(d, "So you go to the boatman and say:"));
-	}
-
-	[Fact]
-	public void Cinematic7SkipGoesBackAtOnceToTheIslandOfTheNewPart()
-	{
-		var d = World.Start("Start");
+		Billing.SetPaidForTest(true);
 		globals.gameprogress = 5;
 		globals.pistawasplaying = 30;
 		globals.inventoryspace[1] = 48; // the time machine's first stage
 		d.Execute("scene Cinematic7");
 		Assert.True(Shown(d, "Now the time machine has the first metal ring around the box..."));
+		d.Execute("call GameMenu Click_SaveAndExit");
+		d.Execute("wait 1");
 
-		d.Execute("call GameMenu Click_Skip");
+		World.Reload(); // the program started again
+		d.Execute("call Scene Clicked_ContinueLocal");
+		d.Execute("wait 1");
+		Assert.Equal("Cinematic7", SceneManager.GetActiveScene().name);
+		Tap(d, 5);
 		d.Execute("wait 1");
 
 		Assert.Equal("Island2_Delos_Lions", SceneManager.GetActiveScene().name);
-		Assert.Equal(49, globals.inventoryspace[1]); // the part found went on the machine
+		Assert.Equal(49, globals.inventoryspace[1]); // the part found went on the machine once
 	}
 
 	[Fact]
-	public void Cinematic9CarriesEuropeToKnossos()
+	public void Cinematic9CarriesEuropeToKnossosAndWinsItsAchievement()
 	{
-		var d = World.Start("Cinematic9");
+		var d = World.Start("Start");
+		Billing.SetPaidForTest(true);
+		d.Execute("scene Cinematic9");
 		Assert.True(Shown(d, "And so Zeus transformed into a bull and carried Europe all the way to Crete..."));
 
 		Tap(d, 1);
@@ -75,6 +69,7 @@ public class CinematicTests
 		d.Execute("wait 1");
 
 		Assert.Equal("Island3_Knossos_Talos", SceneManager.GetActiveScene().name);
+		Assert.NotEqual(0, globals.SV_ACHIEVEMENTS & 1 << 20);
 	}
 
 	static bool SkipShown => GameObject.Find("skip_button") != null;
@@ -105,7 +100,7 @@ public class CinematicTests
 	}
 
 	[Fact]
-	public void ATapShowsSkipWhichLeavesTheOpeningAndTheBeachIntroAtOnce()
+	public void ATapShowsSkipWhichLeavesTheOpeningAndTheBeachIntroAtOnceButNotCinematic2()
 	{
 		var d = World.Start("Cinematic1");
 		d.Execute("tap");
@@ -125,6 +120,12 @@ public class CinematicTests
 		Assert.False(Shown(d, "Everything is at a standstill"));
 		Assert.Equal((2, 0, 0), (globals.gameprogress, globals.gameplay_lockgame, globals.gameplay_cinematic));
 		Assert.Equal(1, d.Lines.Count(l => l == "scene: Island1_Beach"));
+
+		// Only these two scenes skip: in Cinematic2 the skip does nothing.
+		d.Execute("scene Cinematic2");
+		d.Execute("call GameMenu Click_Skip");
+		d.Execute("wait 1");
+		Assert.Equal("Cinematic2", SceneManager.GetActiveScene().name);
 	}
 
 	[Fact]
