@@ -337,8 +337,8 @@ public class gamemenu : MonoBehaviour {
 		BlackBackground_Off ();
 		globals.last_tip_time = System.DateTime.Now.ToBinary ().ToString ();
 		globals.total_tips_shown = globals.total_tips_shown + 1;
-		globals.save_globals ();
 		gmply.ShowTip ();
+		globals.save_globals ();
 	}
 
 	//----------------------------------//

@@ -59,6 +59,7 @@ public class HelpTests
 		d.Execute("call GameMenu Click_Tips");
 		d.Execute("call UI_Popup(Clone) Clicked_Text1"); // "Yes, show me."
 		Assert.Equal(5, globals.score);
+		Assert.Equal(5, PlayerPrefs.GetInt("score", 0)); // saved with the charge
 		Pick(d, 1);
 		Assert.Equal("none2", globals.help_need_item); // the flower taken, now the brush on it
 		Pick(d, 2);
