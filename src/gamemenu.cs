@@ -295,6 +295,7 @@ public class gamemenu : MonoBehaviour {
 	/// </summary>
 	public void Click_LoadGame () {
 		globals.gameplay_cinematic = 0;
+		globals.gui_xeirismos = 0;
 		gmply.GotoPista (globals.pistaplaying);
 	}
 

@@ -84,6 +84,7 @@ public class start_screen : MonoBehaviour {
 			globals.gameplay_cinematic = 0;
 			globals.gameplay_showingtext = 0;
 			globals.gameplay_lockgame = 0;
+			globals.gui_xeirismos = 0;
 			globals.loopvalue = 0;
 			globals.inventory_clicked = string.Empty;
 			globals.gameplay_commandloop = string.Empty;

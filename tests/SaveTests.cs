@@ -1,3 +1,4 @@
+using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -96,5 +97,20 @@ public class SaveTests
 		d.Execute("wait 1");
 		Assert.Equal("Island1_Beach", Scene);
 		Assert.Equal(0, globals.gameplay_cinematic);
+	}
+
+	[Fact]
+	public void ContinueInTheSameRunLeavesNoActionMenuOpen()
+	{
+		var d = World.Start("Start");
+		globals.gameprogress = 2;
+		d.Execute("scene Island1_Akrotiri");
+		d.Execute("tap zeus_palevei"); // the action menu opens on Zeus
+		d.Execute("call GameMenu Click_Exit");
+		d.Execute("call UI_Popup(Clone) Clicked_Yes");
+		d.Execute("wait 1");
+		d.Execute("call Scene Clicked_ContinueLocal");
+		d.Execute("wait 4"); // Akrotiri's delayed help points at the hot stones
+		Assert.Equal(new Vector3(-6.23f, -4.87f, 0), GameObject.Find("help_point(Clone)").transform.position);
 	}
 }
