@@ -18,6 +18,7 @@ public class gamemenu : MonoBehaviour {
 	public GameObject target_popup;
 	public GameObject target_waittips;
 	public GameObject target_achievements;
+	public GameObject target_toast;
 	public GameObject target_settings;
 	public GameObject target_login;
 
@@ -227,6 +228,17 @@ public class gamemenu : MonoBehaviour {
 			// Set before the clone's Start, which shows the icon and text of its type.
 			Open (target_achievements).GetComponent<achievements> ().iconType = (achievements.enumIconType)(no - 1);
 		}
+	}
+
+	/// <summary>
+	/// The review notice at the end of the game: its button opens the review page (toast.Clicked_Go).
+	/// </summary>
+	public void ShowReview () {
+		toast review = Open (target_toast).GetComponent<toast> ();
+		review.popupId = "cloud_review";
+		review.hasbutton = true;
+		review.textCode = "0|83";
+		review.popupType = toast.enumPopupType.review;
 	}
 
 	//----------------------------------//

@@ -465,6 +465,7 @@ public class termatisma : MonoBehaviour {
 				pista_music_credits.Play();
 			}
 			loukianos_anim.SetTrigger ("rock");
+			tgamemenu.ShowReview ();
 
 		}
 	}

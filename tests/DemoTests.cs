@@ -4,7 +4,7 @@ using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using Xunit;
 
-/// <summary>The lite edition's limit and the Premium purchase (Map1, Demo); the review, Facebook and paypal links.</summary>
+/// <summary>The lite edition's limit and the Premium purchase (Map1, Demo); the Facebook and paypal links (the review link: EndingTests).</summary>
 public class DemoTests
 {
 	static void Travel(Host.Driver d, string place)
@@ -43,7 +43,7 @@ public class DemoTests
 	}
 
 	[Fact]
-	public void ReviewFacebookAndPaypalOpenTheirPages()
+	public void FacebookAndPaypalOpenTheirPages()
 	{
 		var d = World.Start("Island1_Caldera");
 		globals.SV_HELP = 0;
@@ -51,16 +51,6 @@ public class DemoTests
 		d.Execute("call GameMenu Click_Tips"); // the next tip is minutes away: the wait window
 		d.Execute("call UI_WaitTips(Clone) ClickFacebookButton");
 		Assert.Contains("url: https://www.facebook.com/", d.Lines);
-
-		// The review notice as it is shown (no code shows it yet): its button opens the review page.
-		GameObject review = UnityEngine.Object.Instantiate(Engine.AllObjects.First(o => o.name == "UI_Toast"));
-		var t = review.GetComponent<toast>();
-		(t.popupId, t.hasbutton, t.textCode, t.popupType) = ("cloud_review", true, "0|83", toast.enumPopupType.review);
-		review.SetActive(true);
-		d.Execute("wait 0.5");
-		Assert.Contains("text: Like the game? Please click to review it!", d.Lines);
-		d.Execute("call UI_Toast(Clone) Clicked_Go");
-		Assert.Contains("url: https://gamecloud.example/review", d.Lines);
 
 		d = World.Start("Logo");
 		globals.GL_DEMO = 0;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -10,6 +11,7 @@ public class EndingTests
 	static Host.Driver AtTheConsoleWithTheDisc()
 	{
 		var d = World.Start("Start");
+		Billing.SetPaidForTest(true); // the last scenes are Premium's
 		globals.gameprogress = 8;
 		globals.itemsstate[244] = 3;
 		globals.inventoryspace[1] = 100;
@@ -45,9 +47,12 @@ public class EndingTests
 		Assert.Equal("Island3_Termatisma", Scene);
 		Assert.Contains("text: Narrator: ...and so they fought all the way back to Mt Olympus...", d.Lines);
 
-		TapThrough(d, "termatisma", 55);
+		TapThrough(d, "termatisma", 49); // just to the end titles: the review notice is still up
 		Assert.Equal(150, globals.gameplay_lockgame);
 		Assert.Contains("text: That’s it. The end. Have a look at the end titles...", d.Lines);
+		Assert.Contains("text: Like the game? Please click to review it!", d.Lines); // with the end titles
+		d.Execute("call UI_Toast(Clone) Clicked_Go");
+		Assert.Contains("url: https://gamecloud.example/review", d.Lines);
 		d.Execute("call termatisma FinishExitGame");
 		d.Execute("wait 1");
 
