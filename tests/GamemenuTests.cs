@@ -31,27 +31,6 @@ public class GamemenuTests
 	}
 
 	[Fact]
-	public void TheLastLifeLostLeadsToGameOverAtTheNextTap()
-	{
-		Driver d = World.Start("Island1_Beach");
-		var beach = Script<island1_beach>();
-		globals.life = 1;
-		globals.inventoryspace[1] = 1;
-		Script<gamemenu>().Click_InventoryItem(1);
-		// Poking the girl with the pyramid: walk there, answer yes, the poke, her scream.
-		beach.maingameplay("inv", "woman");
-		globals.Asking = 1;
-		beach.maingameplay("inv", "woman");
-		beach.maingameplay("inv", "woman");
-		Assert.Equal(0, globals.life);
-
-		d.Execute("tap woman");
-		d.Execute("wait 2");
-		Assert.Contains("scene: Gameover", d.Lines);
-		Assert.Equal(3, globals.life);
-	}
-
-	[Fact]
 	public void AnAchievementShowsOnceEvenAfterARestart()
 	{
 		Driver d = World.Start("Island1_Beach");

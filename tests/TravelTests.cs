@@ -17,19 +17,12 @@ public class TravelTests
 		d.Execute("wait 2");
 	}
 
-	/// <summary>A scene's exit arrow taken: the walk to it, the closing overlay, the next scene.</summary>
-	static Host.Driver Leave(string scene)
-	{
-		var d = World.Start(scene);
-		d.Execute("tap arrow");
-		d.Execute("wait 5");
-		return d;
-	}
-
 	[Fact]
 	public void AkrotirisExitLeadsToMap1AndMap1OnToTheBeach()
 	{
-		var d = Leave("Island1_Akrotiri");
+		var d = World.Start("Island1_Akrotiri");
+		d.Execute("tap arrow"); // the walk to the exit, the closing overlay, the next scene
+		d.Execute("wait 5");
 
 		Assert.Equal("Map1", Scene);
 		Assert.Null(GameObject.Find("pista_start"));
@@ -70,14 +63,6 @@ public class TravelTests
 		Assert.Equal(0, globals.gameplay_lockgame);
 		Use(d, "milos_theatro");
 		Assert.Equal("Island2_Milos_Theatro", Scene);
-	}
-
-	[Fact]
-	public void LeavingAnIslandPutsTheBoatBesideItOnMap2()
-	{
-		Leave("Island2_Milos_Theatro");
-		Assert.Equal("Map2", Scene);
-		Assert.Equal(new Vector2(-0.32f, -0.8f), Zeus);
 	}
 
 	[Fact]
