@@ -18,6 +18,7 @@ public class gamemenu : MonoBehaviour {
 	public GameObject target_popup;
 	public GameObject target_waittips;
 	public GameObject target_achievements;
+	public GameObject target_toast;
 	public GameObject target_settings;
 	public GameObject target_login;
 
@@ -229,6 +230,17 @@ public class gamemenu : MonoBehaviour {
 		}
 	}
 
+	/// <summary>
+	/// The review notice at the end of the game: its button opens the review page (toast.Clicked_Go).
+	/// </summary>
+	public void ShowReview () {
+		toast review = Open (target_toast).GetComponent<toast> ();
+		review.popupId = "cloud_review";
+		review.hasbutton = true;
+		review.textCode = "0|83";
+		review.popupType = toast.enumPopupType.review;
+	}
+
 	//----------------------------------//
 	//-----  Menu  ---------------------//
 	//----------------------------------//
@@ -295,6 +307,7 @@ public class gamemenu : MonoBehaviour {
 	/// </summary>
 	public void Click_LoadGame () {
 		globals.gameplay_cinematic = 0;
+		globals.gui_xeirismos = 0;
 		gmply.GotoPista (globals.pistaplaying);
 	}
 
@@ -337,8 +350,8 @@ public class gamemenu : MonoBehaviour {
 		BlackBackground_Off ();
 		globals.last_tip_time = System.DateTime.Now.ToBinary ().ToString ();
 		globals.total_tips_shown = globals.total_tips_shown + 1;
-		globals.save_globals ();
 		gmply.ShowTip ();
+		globals.save_globals ();
 	}
 
 	//----------------------------------//
