@@ -307,10 +307,25 @@ namespace Host {
 			prefabs.Add (go);
 			Add (go, "RectTransform");
 			if (p.Length > 1) Add (go, p[1]);
+			if (go.GetComponent<popup> () is popup box) // its icons and button styles, each off until popup.cs shows one, with the styles' labels
+				foreach (string part in new[] { "icon1", "icon2", "icon3", "style1", "style2", "style3 text1", "style4 text1 text2", "style5 text1 text2" }) {
+					string[] q = part.Split (' ');
+					GameObject style = Part (box, go, q[0]);
+					style.SetActive (false);
+					foreach (string label in q.Skip (1)) Add (Part (box, style, q[0] + label), typeof (languageSet));
+				}
 			if (p[0] == "dialogue_text") Texts (go, go.GetComponent<dialogue_text> (), "text", "text_object text_tmpro text_lang");
 			if (p[0] == "dialogue_ask")
 				foreach (string row in new[] { "question", "row1", "row2", "row3", "row4" })
 					Texts (go, go.GetComponent<dialogue_ask> (), "dialogue_" + row, "text_" + row + " textmp_" + row + " textlng_" + row + " textlcol_" + row);
+			return go;
+		}
+
+		/// <summary>A child of parent named after the popup's field, set into that field.</summary>
+		static GameObject Part (popup box, GameObject parent, string field) {
+			GameObject go = new GameObject (field);
+			go.transform.SetParent (parent.transform, false);
+			typeof (popup).GetField (field).SetValue (box, go);
 			return go;
 		}
 

@@ -65,6 +65,21 @@ public class StartScreenTests
 	}
 
 	[Fact]
+	public void ACloudGameWithoutAnAccountOffersTheLoginInstead()
+	{
+		var d = World.Start("Start");
+		int from = d.Lines.Count;
+		d.Execute("call Scene click_new_game 1");
+		var shown = d.Lines.Skip(from).Where(l => l.StartsWith("text: ")).ToList();
+		Assert.Equal(2, shown.Count); // the popup's text and its one button's label, each once
+		Assert.Contains("text: Log in", shown);
+
+		d.Execute("call UI_Popup(Clone) Clicked_Text1");
+		Assert.NotNull(GameObject.Find("UI_Login(Clone)"));
+		Assert.Equal("Start", SceneManager.GetActiveScene().name);
+	}
+
+	[Fact]
 	public void ExitAsksThenQuits()
 	{
 		var d = World.Start("Start");
