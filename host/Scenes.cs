@@ -128,6 +128,12 @@ namespace Host {
 			["Island3_Knossos_Talos"] = "background_minigame piece0 piece1 piece2 piece3 piece4 piece5 piece6 piece7 piece8 tip_up tip_down",
 		};
 
+		/// <summary>Number settings that a scene file holds and the code divides by or scales with: Zeus's size
+		/// in the scenes with depth, largest at the lower (Kabana: left) spot, smaller toward the other.</summary>
+		static readonly Dictionary<string, float> Numbers = new Dictionary<string, float> {
+			["zeus_bigger_spot"] = -5, ["zeus_smaller_spot"] = 5, ["zeus_bigger_size"] = 1, ["zeus_smaller_size"] = 0.7f,
+		};
+
 		/// <summary>Scripts that only the table places (the scenes without them leave such fields empty).</summary>
 		static readonly Type[] Placed = { typeof (gameplay), typeof (zeus_movement), typeof (gamemenu) };
 
@@ -237,13 +243,14 @@ namespace Host {
 		}
 
 		/// <summary>Fills each inspector field (public or [SerializeField]) that is still unset with a blank placeholder,
-		/// as a scene file would hold it: strings empty, assets (clips, sprites) blank ones.</summary>
+		/// as a scene file would hold it: strings empty, assets (clips, sprites) blank ones, the Numbers set.</summary>
 		static void Fill (Component c) {
 			GameObject root = prefabs.FirstOrDefault (p => c.transform.IsChildOf (p.transform));
 			for (Type t = c.GetType (); t.Assembly != typeof (GameObject).Assembly; t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
 					if (!(f.IsPublic || f.IsDefined (typeof (SerializeField))) || f.IsDefined (typeof (NonSerializedAttribute)) || f.IsInitOnly) continue;
 					object v = f.GetValue (c);
+					if (v is float n && n == 0 && Numbers.TryGetValue (f.Name, out float set)) f.SetValue (c, set);
 					if (v is UnityEngine.Object u ? u : v != null) continue;
 					object p = Placeholder (f, c, root);
 					if (p != null) f.SetValue (c, p);

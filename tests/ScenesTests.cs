@@ -30,6 +30,7 @@ public class ScenesTests
 	[InlineData("Island3_Knossos_Inside", "", "prince", "eye", "It’s a young man dressed quite smartly. He’s wearing a hat with colourful lilies.")]
 	[InlineData("Island3_Knossos_Labyrinth", "tap;tap", "skeletos_aristera", "eye", "There’s a human skeleton in the centre of the room and to the left.")]
 	[InlineData("Island3_Festos", "", "episkeptis", "eye", "It’s a strange-looking Minoan, talking to himself...")]
+	[InlineData("Island3_Festos", "", "Zeus", "eye", "You are in Phaistos. In the central square.")] // Zeus sized by the scene's depth
 	[InlineData("Island3_Diastimoplio", "", "consola", "eye", "That’s the control panel of the ship. Countless buttons and lights...")]
 	public void ACharacterAnswersTheActionMenu(string scene, string intro, string character, string command, string line)
 	{
