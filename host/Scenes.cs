@@ -182,7 +182,7 @@ namespace Host {
 				foreach (string item in Words (Extra, scene)) {
 					string[] p = item.Split (':');
 					if (!named.TryGetValue (p[0], out GameObject at)) at = Object (p[0], back);
-					if (p.Length > 1) Add (at, p[1]);
+					Add (at, p[p.Length - 1]); // a bare name that is a script's carries it
 				}
 				string[] board = Words (Boards, scene).ToArray ();
 				GameObject top = board.Length > 0 ? Object (board[0], null) : null;

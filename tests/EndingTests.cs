@@ -19,8 +19,8 @@ public class EndingTests
 		return d;
 	}
 
-	/// <summary>Taps until the scene changes or the step stops moving; a stop is an animation's end event.</summary>
-	static void TapThrough(Host.Driver d, string script, int steps)
+	/// <summary>Taps until the scene changes or the step stops moving; a stop is an animation's end event (event: "OBJECT METHOD").</summary>
+	static void TapThrough(Host.Driver d, string animationEvent, int steps)
 	{
 		string scene = Scene;
 		for (int i = 0; i < steps && Scene == scene; i++) {
@@ -28,7 +28,7 @@ public class EndingTests
 			d.Execute("tap");
 			d.Execute("wait 0.5");
 			if (globals.gameplay_lockgame == step)
-				d.Execute("call " + script + " LoopGamePlay");
+				d.Execute("call " + animationEvent);
 		}
 	}
 
@@ -41,11 +41,11 @@ public class EndingTests
 		globals.score = 500;
 		d.Execute("tap consola");
 		d.Execute("wait 4");
-		TapThrough(d, "Zeus", 45);
+		TapThrough(d, "diastimoplio LoopGame", 45);
 		Assert.Equal("Island3_Termatisma", Scene);
 		Assert.Contains("text: Narrator: ...and so they fought all the way back to Mt Olympus...", d.Lines);
 
-		TapThrough(d, "termatisma", 55);
+		TapThrough(d, "epikouros LoopGamePlay", 55); // the philosophers' wine and laughs
 		Assert.Equal(150, globals.gameplay_lockgame);
 		Assert.Contains("text: That’s it. The end. Have a look at the end titles...", d.Lines);
 		d.Execute("call termatisma FinishExitGame");
