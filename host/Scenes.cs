@@ -168,9 +168,12 @@ namespace Host {
 			if (play) {
 				GameObject game = named["Game"];
 				Add (game, "gameplay");
-				// The walk points that ExactSpot reads (WPoints[1..12]); the real spots are the scene file's.
-				game.GetComponent<gameplay> ().WPoints.AddRange (new Vector2[13]);
+				// The walk points that ExactSpot reads (WPoints[1..12]); the real spots are the scene file's. Here a
+				// row along Zeus's line, apart from each other and from where he stands, so a walk to one takes time.
+				for (int i = 0; i < 13; i++) game.GetComponent<gameplay> ().WPoints.Add (new Vector2 ((i - 6.5f) / 2, -4.5f));
 				GameObject back = Object ("background_game", null);
+				back.layer = LayerMask.NameToLayer ("background"); // the floor behind all else: a touch anywhere finds it
+				back.AddComponent<BoxCollider2D> ().size = new Vector2 (40, 10);
 				if (hero) {
 					GameObject zeus = Object ("Zeus", null, "zeus_movement PolyNavAgent Puppet2D_GlobalControl SpriteRenderer");
 					Object ("zeus_rside", zeus, "Animator sprite_animation");

@@ -55,12 +55,14 @@ public class MiniGameTests
 		Do(d, "tap game_piece6", "wait 1");
 		Assert.True(Shown(d, "Well look at that! You did it!"));
 
-		Do(d, "tap", "tap", "tap", "tap", "tap", "wait 2"); // the players' lines, then back at the table
-		Do(d, "call zeus_rside LoopGame", "call zeus_rside LoopGame"); // the woman hands the prizes over
+		Do(d, "tap", "tap", "tap", "tap", "tap", "wait 2"); // the players' lines, then back at the table and over to the woman
 		Assert.True(Shown(d, "Your prizes are: a VIP access card and a coin with a Delphic E."));
+		Do(d, "tap", "call zeus_rside LoopGame"); // she hands the prizes over
 		Assert.Contains("inventory: inv_vip inv_delfikoe", d.Lines);
 		Assert.Equal(4, globals.itemsstate[42]);
 		Assert.Equal(0, globals.score);
+		Do(d, "tap waitress", "wait 3");
+		Assert.Equal(1, globals.gui_xeirismos); // Zeus takes taps again
 	}
 
 	[Fact]
