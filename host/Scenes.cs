@@ -128,6 +128,12 @@ namespace Host {
 			["Island3_Knossos_Talos"] = "background_minigame piece0 piece1 piece2 piece3 piece4 piece5 piece6 piece7 piece8 tip_up tip_down",
 		};
 
+		/// <summary>Number settings that a scene file holds and the code divides by or scales with: Zeus's size
+		/// in the scenes with depth, largest at the lower (Kabana: left) spot, smaller toward the other.</summary>
+		static readonly Dictionary<string, float> Numbers = new Dictionary<string, float> {
+			["zeus_bigger_spot"] = -5, ["zeus_smaller_spot"] = 5, ["zeus_bigger_size"] = 1, ["zeus_smaller_size"] = 0.7f,
+		};
+
 		/// <summary>Scripts that only the table places (the scenes without them leave such fields empty).</summary>
 		static readonly Type[] Placed = { typeof (gameplay), typeof (zeus_movement), typeof (gamemenu) };
 
@@ -162,9 +168,12 @@ namespace Host {
 			if (play) {
 				GameObject game = named["Game"];
 				Add (game, "gameplay");
-				// The walk points that ExactSpot reads (WPoints[1..12]); the real spots are the scene file's.
-				game.GetComponent<gameplay> ().WPoints.AddRange (new Vector2[13]);
+				// The walk points that ExactSpot reads (WPoints[1..12]); the real spots are the scene file's. Here a
+				// row along Zeus's line, apart from each other and from where he stands, so a walk to one takes time.
+				for (int i = 0; i < 13; i++) game.GetComponent<gameplay> ().WPoints.Add (new Vector2 ((i - 6.5f) / 2, -4.5f));
 				GameObject back = Object ("background_game", null);
+				back.layer = LayerMask.NameToLayer ("background"); // the floor behind all else: a touch anywhere finds it
+				back.AddComponent<BoxCollider2D> ().size = new Vector2 (40, 10);
 				if (hero) {
 					GameObject zeus = Object ("Zeus", null, "zeus_movement PolyNavAgent Puppet2D_GlobalControl SpriteRenderer");
 					Object ("zeus_rside", zeus, "Animator sprite_animation");
@@ -176,7 +185,7 @@ namespace Host {
 				foreach (string item in Words (Extra, scene)) {
 					string[] p = item.Split (':');
 					if (!named.TryGetValue (p[0], out GameObject at)) at = Object (p[0], back);
-					if (p.Length > 1) Add (at, p[1]);
+					Add (at, p[p.Length - 1]); // a bare name that is a script's carries it
 				}
 				string[] board = Words (Boards, scene).ToArray ();
 				GameObject top = board.Length > 0 ? Object (board[0], null) : null;
@@ -237,13 +246,14 @@ namespace Host {
 		}
 
 		/// <summary>Fills each inspector field (public or [SerializeField]) that is still unset with a blank placeholder,
-		/// as a scene file would hold it: strings empty, assets (clips, sprites) blank ones.</summary>
+		/// as a scene file would hold it: strings empty, assets (clips, sprites) blank ones, the Numbers set.</summary>
 		static void Fill (Component c) {
 			GameObject root = prefabs.FirstOrDefault (p => c.transform.IsChildOf (p.transform));
 			for (Type t = c.GetType (); t.Assembly != typeof (GameObject).Assembly; t = t.BaseType)
 				foreach (FieldInfo f in t.GetFields (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) {
 					if (!(f.IsPublic || f.IsDefined (typeof (SerializeField))) || f.IsDefined (typeof (NonSerializedAttribute)) || f.IsInitOnly) continue;
 					object v = f.GetValue (c);
+					if (v is float n && n == 0 && Numbers.TryGetValue (f.Name, out float set)) f.SetValue (c, set);
 					if (v is UnityEngine.Object u ? u : v != null) continue;
 					object p = Placeholder (f, c, root);
 					if (p != null) f.SetValue (c, p);
@@ -307,10 +317,25 @@ namespace Host {
 			prefabs.Add (go);
 			Add (go, "RectTransform");
 			if (p.Length > 1) Add (go, p[1]);
+			if (go.GetComponent<popup> () is popup box) // its icons and button styles, each off until popup.cs shows one, with the styles' labels
+				foreach (string part in new[] { "icon1", "icon2", "icon3", "style1", "style2", "style3 text1", "style4 text1 text2", "style5 text1 text2" }) {
+					string[] q = part.Split (' ');
+					GameObject style = Part (box, go, q[0]);
+					style.SetActive (false);
+					foreach (string label in q.Skip (1)) Add (Part (box, style, q[0] + label), typeof (languageSet));
+				}
 			if (p[0] == "dialogue_text") Texts (go, go.GetComponent<dialogue_text> (), "text", "text_object text_tmpro text_lang");
 			if (p[0] == "dialogue_ask")
 				foreach (string row in new[] { "question", "row1", "row2", "row3", "row4" })
 					Texts (go, go.GetComponent<dialogue_ask> (), "dialogue_" + row, "text_" + row + " textmp_" + row + " textlng_" + row + " textlcol_" + row);
+			return go;
+		}
+
+		/// <summary>A child of parent named after the popup's field, set into that field.</summary>
+		static GameObject Part (popup box, GameObject parent, string field) {
+			GameObject go = new GameObject (field);
+			go.transform.SetParent (parent.transform, false);
+			typeof (popup).GetField (field).SetValue (box, go);
 			return go;
 		}
 
