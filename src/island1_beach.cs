@@ -1365,7 +1365,11 @@ public class island1_beach : MonoBehaviour {
             thebirdpou.SetActive(false);
             thetitles.SetActive(false);
             roufixtra.SetActive(false);
+            zeus_rside.applyRootMotion = true;
+            zeus.GetComponent<SpriteRenderer>().enabled = true;
+            zeus.GetComponent<PolyNavAgent>().restrict = true;
 			tzeusm.CheckZeusFlip ();
+            if(globals.SV_MUSIC == 1){ pista_music.SetActive(true); }
 			globals.gameplay_lockgame = 0;
 			gmply.FinishCinematic ();
 			globals.gameprogress = 2;
