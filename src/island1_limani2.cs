@@ -190,7 +190,7 @@ public class island1_limani2 : MonoBehaviour {
 	/// </summary>
 	void Start()
 	{
-		if(globals.itemsstate[153] >= 5)
+		if(globals.itemsstate[47] == 7)
 		{
 			psifidoto_poly.SetActive(true);
 		}
