@@ -449,6 +449,7 @@ public class island1_oia : MonoBehaviour
 						// has just been solved.
 						GameObject helpPoint = GameObject.Find("help_point(Clone)");
 						if (helpPoint != null) { Destroy(helpPoint); }
+						gmply.StopLoop();
                     }
                 }
 			} else if (gmply.Clicked(name, 3) && (gmply.ReturnInventoryName(29) == globals.inventory_clicked || gmply.ReturnInventoryName(101) == globals.inventory_clicked) && globals.itemsstate[76] >= 2) {
