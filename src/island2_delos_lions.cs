@@ -236,15 +236,15 @@ public class island2_delos_lions : MonoBehaviour {
 		}
 		
 		//Louloudia
-		if (globals.itemsstate[200] == 2) {
+		if (globals.itemsstate[200] >= 2) {
 			louloudi1a.gameObject.SetActive(false);
 			louloudi1b.gameObject.SetActive(true);
 		}
-		if (globals.itemsstate[201] == 2) {
+		if (globals.itemsstate[201] >= 2) {
 			louloudi2a.gameObject.SetActive(false);
 			louloudi2b.gameObject.SetActive(true);
 		}
-		if (globals.itemsstate[202] == 2) {
+		if (globals.itemsstate[202] >= 2) {
 			louloudi3a.gameObject.SetActive(false);
 			louloudi3b.gameObject.SetActive(true);
 		}
