@@ -145,8 +145,14 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		// State 0 is always forced back to ground level on entry. This is consistent with object 1
-		// resetting 188 and 195 before the scene is left.
+		// State 0 is always forced back to ground level on entry, and 188 and 195 are reset with
+		// it in the same way object 1 resets them before the scene is left.
+		if (gmply.iState (0) == 1) {
+			globals.itemsstate [188] = 1;
+			globals.itemsstate [195] = 0;
+			drepani_pano.SetActive (true);
+			drepani_kato.SetActive (false);
+		}
 		gmply.iStateM (0, 0);
 	}
 
