@@ -87,13 +87,13 @@ public class island2_milos_theatro : MonoBehaviour {
 		
 		// Hints 3 and 4 point at a wrestler only when that wrestler's pair of answers is not both
 		// right; hint 5 needs all four answers right.
-		if (globals.itemsstate[156]==1 && palestes[1]!=1 && palestes[2]!=1)
+		if (globals.itemsstate[156]==1 && !(palestes[1]==1 && palestes[2]==1))
 		{
 			ShowTipNo(3);
 			return;
 		}
 		
-		if (globals.itemsstate[158]==1 && palestes[3]!=3 && palestes[4]!=4)
+		if (globals.itemsstate[158]==1 && !(palestes[3]==3 && palestes[4]==4))
 		{
 			ShowTipNo(4);
 			return;
