@@ -336,7 +336,7 @@ public class island3_knossos_talos : MonoBehaviour {
 	private void Awake(){
 		globals.pistaplaying = 35;
 		globals.sprite_floor = "dirt";	
-		if (globals.SV_MUSIC == 1) {pista_music.Play(); }	
+		if (globals.SV_MUSIC == 1 && globals.gameplay_lockgame != 130) {pista_music.Play(); }	
 		//Resize
 		Vector3 localScale = zeus.transform.localScale;
 		// The hero's scale is fixed to 0.38 in this scene before the flip check, so that
