@@ -300,8 +300,8 @@ public class monolithos_boy : MonoBehaviour
         boy_down.SetActive(false);
         Vector3 neonBoyangle = new Vector3(-0.95f, -3.88f, 10);
         Vector3 hello = new Vector3(0.3f, 0.3f, 1);
-        // This is an all-zero quaternion, not the identity rotation.
-        Quaternion q = new Quaternion(0f, 0f, 0f, 0f);
+        // This is the identity rotation.
+        Quaternion q = Quaternion.identity;
         boy_down.transform.localPosition = neonBoyangle;
         boy_down.transform.localScale = hello;
         boy_down.transform.localRotation = q;
@@ -317,6 +317,7 @@ public class monolithos_boy : MonoBehaviour
         MakeEverythingBack();
         // Flip is forced off so the climb animation plays facing right.
         boy_glob.flip = false; //keep
+        goright = 1;
         allboy.SetActive(false);
         boy_down.GetComponent<SpriteRenderer>().enabled = false;
         boy_down.SetActive(true);
@@ -359,6 +360,7 @@ public class monolithos_boy : MonoBehaviour
     {
         MakeEverythingBack();
         boy_glob.flip = false;   //keep
+        goright = 1;
         allboy.SetActive(false);
         boy_down.GetComponent<SpriteRenderer>().enabled = false;
         boy_down.SetActive(true);
