@@ -202,11 +202,11 @@ public class suspicious : MonoBehaviour {
 		// This is an error
 		else {
 
-			//try sending again if this was a secured page
+			//report the error if this was a secured page
 			if (securepage) {
 			
-				//try again without secure
-				SendEmail (false);
+				//do not resend without secure
+				servererror = true;
 				
 			}
 			//server error or time out when contacting servers
