@@ -416,7 +416,7 @@ public class island1_beach : MonoBehaviour {
 		zeus_rside.SetTrigger ("walk_stop");
 		zeus.transform.position = new Vector3 (3.3f, -1.03f, 0f);
         zeus_side.transform.localPosition = new Vector3(0f, 3.71f, 0f);
-        zeus_side.transform.localRotation = new Quaternion(0f, 0f, 0f, 0f);
+        zeus_side.transform.localRotation = Quaternion.identity;
         zeus_rside.applyRootMotion = true;
         zeus.GetComponent<SpriteRenderer>().enabled = true;
         zeus.GetComponent<PolyNavAgent>().restrict = true;
