@@ -80,18 +80,12 @@ public class login : MonoBehaviour {
 	public delegate void Answered (string answer);
 
 	/// <summary>
-	/// Posts the form to a page of the cloud; a failed secure request is tried again without
+	/// Posts the form to a page of the cloud; a failed secure request is not sent again without
 	/// security. A failed request or an "error|" answer is answered with an empty string.
 	/// </summary>
 	public static IEnumerator Post (string page, WWWForm form, bool securepage, Answered method) {
 		WWW www = new WWW ((securepage ? "https" : "http") + "://gamecloud.example/cloud/zeusquest/" + page, form);
 		yield return www;
-
-		//try again without secure
-		if (www.error != null && securepage) {
-			www = new WWW ("http://gamecloud.example/cloud/zeusquest/" + page, form);
-			yield return www;
-		}
 
 		method ((www.error == null && www.text.IndexOf ("error|") < 0) ? www.text : string.Empty);
 	}
