@@ -91,6 +91,7 @@ public class CinematicTests
 		Assert.True(Shown(d, "You stand on the beach feeling like time has stopped."));
 		Assert.True(Shown(d, "The water swallows up the hole and with it the sphere is gone."));
 		Assert.Equal((0, 0), (globals.gameplay_lockgame, globals.gameplay_cinematic));
+		Assert.True(GameObject.Find("Zeus").GetComponent<SpriteRenderer>().enabled); // Zeus walks on his own again
 		World.Reload();
 		Assert.Equal(2, globals.gameprogress);
 	}

@@ -1,3 +1,4 @@
+using System.Reflection;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -81,6 +82,31 @@ public class MiniGameTests
 		Assert.True(Shown(d, "It's OK, I didn't think you'd solve it anyway!"));
 		Assert.Equal(0, globals.gameplay_lockgame);
 		Assert.Equal(2, globals.itemsstate[42]);
+	}
+
+	/// <summary>Boards that the café's and the altar's scripts deal at step 104, twenty in a row.</summary>
+	static IEnumerable<int[]> Dealt<T>(Driver d) where T : Component
+	{
+		var script = Engine.AllObjects.Select(o => o.GetComponent<T>()).First(c => c != null);
+		var board = typeof(T).GetField("game_piece", BindingFlags.NonPublic | BindingFlags.Instance);
+		for (int i = 0; i < 20; i++)
+		{
+			globals.gameplay_lockgame = 104;
+			d.Execute("call Game maingameplay hand all");
+			yield return (int[])((int[])board.GetValue(script)).Clone();
+		}
+	}
+
+	/// <summary>A sliding 3x3 board can be solved only when its pieces, read row by row without the gap, stand in an even number of inversions.</summary>
+	static bool Solvable(int[] b) =>
+		Enumerable.Range(0, 9).Sum(i => Enumerable.Range(i + 1, 8 - i).Count(j => b[i] != 0 && b[j] != 0 && b[i] > b[j])) % 2 == 0;
+
+	[Fact]
+	public void EveryBoardDealtAtTheCafeAndTheAltarCanBeSolved()
+	{
+		Assert.All(Dealt<island1_caldera>(CafeBoard()), b => Assert.True(Solvable(b)));
+		var altar = In("Island2_Milos_Dasos", () => { globals.itemsstate[172] = 12; globals.itemsstate[173] = 5; globals.gameprogress = 5; });
+		Assert.All(Dealt<island2_milos_dasos>(altar), b => Assert.True(Solvable(b)));
 	}
 
 	[Fact]

@@ -113,4 +113,25 @@ public class SaveTests
 		d.Execute("wait 4"); // Akrotiri's delayed help points at the hot stones
 		Assert.Equal(new Vector3(-6.23f, -4.87f, 0), GameObject.Find("help_point(Clone)").transform.position);
 	}
+
+	[Fact]
+	public void ZeusSavedUpOnTheIsletsWallIsBackBelowInANewRunAndCanClimbAgain()
+	{
+		var d = World.Start("Start", paid: true);
+		globals.itemsstate[188] = 1; // the sickle hangs on the wall
+		d.Execute("scene Island2_Delos_Nisaki");
+		foreach (string step in new[] { "call zeus_rside LoopGame", "wait 1" }) // the climb's animation, then up
+		{
+			d.Execute("tap drepani_pano");
+			d.Execute("wait 3");
+			d.Execute("call Zeus ClickCommand hand");
+			d.Execute(step);
+		}
+		Assert.Equal((1, 0, 1), (globals.itemsstate[0], globals.itemsstate[188], globals.itemsstate[195]));
+
+		World.Reload();
+		d.Execute("scene Island2_Delos_Nisaki");
+		Assert.Equal((0, 1, 0), (globals.itemsstate[0], globals.itemsstate[188], globals.itemsstate[195]));
+		Assert.True(GameObject.Find("drepani_pano").activeSelf);
+	}
 }
