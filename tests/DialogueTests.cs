@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 6: a scene conversation with a question, shown through languageSet in the six languages.</summary>
+/// <summary>A scene conversation with a question, shown through languageSet in the six languages.</summary>
 public class DialogueTests
 {
 	[Fact]

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 9: the help guide (SV_HELP) and the paid tips with their wait.</summary>
+/// <summary>The help guide (SV_HELP) and the paid tips with their wait.</summary>
 public class HelpTests
 {
 	static GameObject Pointer() => GameObject.Find("help_point(Clone)");
