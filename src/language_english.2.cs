@@ -11,91 +11,91 @@ public partial class language_english : MonoBehaviour
 	{
 		// Starts as the literal "null" so an index with no case still yields a non-null string; a
 		// caller can compare against "null" to find the end of a scene.
-		string test = "null";
+		string text = "null";
 
 		switch (no) {
 			case 0:
-				test = "You feel the earth shaking under you. Like an earthquake!";
+				text = "You feel the earth shaking under you. Like an earthquake!";
 				break;
 
 			case 1:
-				test = "On the one end your spear is charging with sunlight...";
+				text = "On the one end your spear is charging with sunlight...";
 				break;
 
 			case 2:
-				test = "...and on the other end it's emitting a blue ray.";
+				text = "...and on the other end it's emitting a blue ray.";
 				break;
 
 			case 3:
 				// Speaker labels like this one end with a colon and carry no dialogue; the spoken
 				// line is the next index, so the two must stay adjacent when lines are inserted or
 				// renumbered.
-				test = "Bird behind you:";
+				text = "Bird behind you:";
 				break;
 
 			case 4:
-				test = "What are you doing you moron? You'll destroy the island!";
+				text = "What are you doing you moron? You'll destroy the island!";
 				break;
 
 			case 5:
-				test = "Mind your own business...stupid bird...";
+				text = "Mind your own business...stupid bird...";
 				break;
 
 			case 6:
-				test = "You forget about the bird and carry on what you were doing...";
+				text = "You forget about the bird and carry on what you were doing...";
 				break;
 
 			case 7:
-				test = "You turn the spear and aim the blue ray on the shield you placed in Thirassia.";
+				text = "You turn the spear and aim the blue ray on the shield you placed in Thirassia.";
 				break;
 
 			case 8:
-				test = "Are you blind? The shield is to the left!";
+				text = "Are you blind? The shield is to the left!";
 				break;
 
 			case 9:
 				// This line must agree with case 8, which tells the player the shield is to the
 				// left; reword both together.
-				test = "You let the comment slide and turn the ray towards the left, the bird's right after all.";
+				text = "You let the comment slide and turn the ray towards the left, the bird's right after all.";
 				break;
 
 			case 10:
-				test = "Don't be cocky...Eagles have really good eyesight.";
+				text = "Don't be cocky...Eagles have really good eyesight.";
 				break;
 
 			case 11:
-				test = "The ray falls on the shield in Thirassia...";
+				text = "The ray falls on the shield in Thirassia...";
 				break;
 
 			case 12:
-				test = "The reflection hits the other shield in Monolith and changes course...";
+				text = "The reflection hits the other shield in Monolith and changes course...";
 				break;
 
 			case 13:
-				test = "It then hits the gold discus on Apollo's statue in Acrotiri and changes course again...";
+				text = "It then hits the gold discus on Apollo's statue in Acrotiri and changes course again...";
 				break;
 
 			case 14:
-				test = "The ray returns to Thirassia!";
+				text = "The ray returns to Thirassia!";
 				break;
 
 			case 15:
-				test = "Finally I triangulated the light! This has to unlock Hephaestus' mechanism!";
+				text = "Finally I triangulated the light! This has to unlock Hephaestus' mechanism!";
 				break;
 
 			case 16:
-				test = "You hear something. Sounds like the mechanism unlocked!";
+				text = "You hear something. Sounds like the mechanism unlocked!";
 				break;
 
 			case 17:
-				test = "All this fuss for a stupid lock?";
+				text = "All this fuss for a stupid lock?";
 				break;
 
 			case 18:
-				test = "Believe me bird, it was worth it. I don't even want to think about what would happen if the mechanism fell into the wrong hands...";
+				text = "Believe me bird, it was worth it. I don't even want to think about what would happen if the mechanism fell into the wrong hands...";
 				break;
 		}
-		return test;
+		return text;
 	}
 
 
@@ -107,7 +107,7 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic7 (int no)
 	{
-		string test = "null";
+		string text = "null";
 
 		// The stage is read from shared global state at each call, so a scene that changes
 		// gameprogress partway through will start drawing its lines from another block.
@@ -116,194 +116,194 @@ public partial class language_english : MonoBehaviour
 			// stop at 4 or 3.
 			switch (no) {
 				case 0:
-					test = "What's this box?";
+					text = "What's this box?";
 					break;
 	
 				case 1:
 					// Label for the speaker of cases 2, 4, 5 and 6; the player's reply at case 3
 					// sits between them without a new label.
-					test = "Priest:";
+					text = "Priest:";
 					break;
 	
 				case 2:
-					test = "It's Hephaestus' time machine. You need it to save the world!";
+					text = "It's Hephaestus' time machine. You need it to save the world!";
 					break;
 
 				case 3:
-					test = "This piece of junk is a time machine?";
+					text = "This piece of junk is a time machine?";
 					break;	
 
 				case 4:
-					test = "You bet! And quite high-tech I may add. It's just missing a few parts...";
+					text = "You bet! And quite high-tech I may add. It's just missing a few parts...";
 					break;
 
 				case 5:
-					test = "They're not lost though; they've been scattered around the nearby islands.";
+					text = "They're not lost though; they've been scattered around the nearby islands.";
 					break;
 
 				case 6:
-					test = "All you have to do is find them!";
+					text = "All you have to do is find them!";
 					break;
 
 				case 7:
-					test = "Oh no...I thought I was done...";
+					text = "Oh no...I thought I was done...";
 					break;
 
 				case 8:
-					test = "So you go to the boatman and say:";
+					text = "So you go to the boatman and say:";
 					break;	
 	
 				case 9:
-					test = "Would you take me to some of the nearby islands? It's matter of life or death...!";
+					text = "Would you take me to some of the nearby islands? It's matter of life or death...!";
 					break;
 	
 				case 10:
 					// Label for case 11 only; case 12 is narration again.
-					test = "Captain Ulysses:";
+					text = "Captain Ulysses:";
 					break;	
 	
 				case 11:
-					test = "If it's that important I can't say no!";
+					text = "If it's that important I can't say no!";
 					break;
 	
 				case 12:
-					test = "And so you set sail...";
+					text = "And so you set sail...";
 					break;
 
 				case 13:
-					test = "After a few days at sea you see a cluster of islands!";
+					text = "After a few days at sea you see a cluster of islands!";
 					break;
 
 				case 14:
-					test = "There are four islands here!";
+					text = "There are four islands here!";
 					break;	
 	
 				case 15:
-					test = "On the right is Karpathos and on its left is Milos.";
+					text = "On the right is Karpathos and on its left is Milos.";
 					break;
 	
 				case 16:
-					test = "Further up you see Mykonos and Dilos.";
+					text = "Further up you see Mykonos and Dilos.";
 					break;
 	
 				case 17:
-					test = "Just say where you want to go and I'll take you there.";
+					text = "Just say where you want to go and I'll take you there.";
 					break;
 	
 				case 18:
-					test = "Thanks Captain, you've been a great help.";
+					text = "Thanks Captain, you've been a great help.";
 					break;
 
 				case 19:
-					test = "Now, where should we go first?";
+					text = "Now, where should we go first?";
 					break;
 	 		}
 		} else if (globals.gameprogress == 5) {
 			switch (no) {
 				case 0:
-					test = "Now the time machine has the first metal ring around the box...";
+					text = "Now the time machine has the first metal ring around the box...";
 					break;
 
 				case 1:
-					test = "You take a few seconds to admire your machine...";
+					text = "You take a few seconds to admire your machine...";
 					break;
 
 				case 2:
-					test = "There’s still work to be done but we’re getting there!";
+					text = "There’s still work to be done but we’re getting there!";
 					break;
 
 				case 3:
-					test = "The second ring and the crank are on those islands!";
+					text = "The second ring and the crank are on those islands!";
 					break;
 
 				case 4:
-					test = "That's enough lying around! Time for work! If I want to save the earth I have to find the rest of the pieces!";
+					text = "That's enough lying around! Time for work! If I want to save the earth I have to find the rest of the pieces!";
 					break;
 			}
 		} else if (globals.gameprogress == 6) {
 			switch (no) {
 				case 0:
-					test = "The time machine finally got its second ring around the box.";
+					text = "The time machine finally got its second ring around the box.";
 					break;
 
 				case 1:
-					test = "This is going to be a really cool contraption when all the pieces have been reassembled.";
+					text = "This is going to be a really cool contraption when all the pieces have been reassembled.";
 					break;
 
 				case 2:
-					test = "What do you think is in it? Should I open it?";
+					text = "What do you think is in it? Should I open it?";
 					break;
 
 				case 3:
-					test = "Better not...I don’t want Hephaestus nagging that I broke it and that he doesn't have insurance etc.";
+					text = "Better not...I don’t want Hephaestus nagging that I broke it and that he doesn't have insurance etc.";
 					break;
 
 				case 4:
-					test = "There’s just one piece left to find and then I can leave these islands. Where could it be...";
+					text = "There’s just one piece left to find and then I can leave these islands. Where could it be...";
 					break;
 			}
 		} else if (globals.gameprogress == 7) {
 			switch (no) {
 				case 0:
-					test = "What’s this? The time machine has a crank? ";
+					text = "What’s this? The time machine has a crank? ";
 					break;
 
 				case 1:
-					test = "Hephaestus is such an ass! Why didn’t he just use batteries and make my life easier?";
+					text = "Hephaestus is such an ass! Why didn’t he just use batteries and make my life easier?";
 					break;
 
 				case 2:
-					test = "Anyway...I’ll give him a piece of my mind when I see him again...";
+					text = "Anyway...I’ll give him a piece of my mind when I see him again...";
 					break;
 
 				case 3:
-					test = "Now let's see what I can do with this thing...";
+					text = "Now let's see what I can do with this thing...";
 					break;
 			}
 		} else if (globals.gameprogress == 8) {
 			switch (no) {
 				case 0:
-					test = "Yes! It fits perfectly in the centre!";
+					text = "Yes! It fits perfectly in the centre!";
 					break;
 
 				case 1:
-					test = "Excellent! It only needs one more part and it’s ready!";
+					text = "Excellent! It only needs one more part and it’s ready!";
 					break;
 
 				case 2:
-					test = "What was it Hephaestus said? If one part is missing the machine has a mind of its own?";
+					text = "What was it Hephaestus said? If one part is missing the machine has a mind of its own?";
 					break;
 
 				case 3:
-					test = "Something like that but who was paying attention?";
+					text = "Something like that but who was paying attention?";
 					break;
 			}
 		} else if (globals.gameprogress == 9) {
 			switch (no) {
 				case 0:
-					test = "You place the Disc of Phaistos on the time machine and wait...for a miracle...";
+					text = "You place the Disc of Phaistos on the time machine and wait...for a miracle...";
 					break;
 
 				case 1:
-					test = "A few seconds later you hear Hephaestus’ voice on the loudspeaker...";
+					text = "A few seconds later you hear Hephaestus’ voice on the loudspeaker...";
 					break;
 
 				case 2:
 					// Label for case 3; case 4 is the player answering.
-					test = "Hephaestus:";
+					text = "Hephaestus:";
 					break;
 
 				case 3:
-					test = "Did you insert disc or did you forget it back on Earth?";
+					text = "Did you insert disc or did you forget it back on Earth?";
 					break;
 
 				case 4:
-					test = "Get on with it Hephaestus! It’s in. Hurry up so we can all go home!";
+					text = "Get on with it Hephaestus! It’s in. Hurry up so we can all go home!";
 					break;
 			}
 		}
 
-		return test;
+		return text;
 	}
 
 
@@ -314,97 +314,97 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic8 (int no)
 	{
-		string test = "null";
+		string text = "null";
 
 		switch (no) {
 
 			case 0:
-				test = "Girl on the right:";
+				text = "Girl on the right:";
 				break;
 
 			case 1:
-				test = "Girl on the left:";
+				text = "Girl on the left:";
 				break;
 
 			case 2:
-				test = "You take a look at the pieces in the order they’re in now...";
+				text = "You take a look at the pieces in the order they’re in now...";
 				break;
 
 			case 3:
-				test = "You see the stone pieces you placed in random order on the altar...";
+				text = "You see the stone pieces you placed in random order on the altar...";
 				break;
 
 			case 4:
-				test = "Like the priest said the doves that look in opposite directions with a distance between them...";
+				text = "Like the priest said the doves that look in opposite directions with a distance between them...";
 				break;
 
 			case 5:
-				test = "You have to put them in the right order like you were told at the statue of Aphrodite...";
+				text = "You have to put them in the right order like you were told at the statue of Aphrodite...";
 				break;
 
 			case 6:
-				test = "And then like the blond girl said, the apples, the poppies and the pomegranate blossom.";
+				text = "And then like the blond girl said, the apples, the poppies and the pomegranate blossom.";
 				break;
 
 			case 7:
 				// Tells the player to replay the instructions, so it only makes sense in the
 				// helped run; case 9 is the matching line for the run without help.
-				test = "If you don’t remember, stop the game and go back to listen to the instructions again.";
+				text = "If you don’t remember, stop the game and go back to listen to the instructions again.";
 				break;
 
 			case 8:
-				test = "And finally the rose, the myrtle and the windflower. Now the pieces will be shuffled and you have to put them in order again!";
+				text = "And finally the rose, the myrtle and the windflower. Now the pieces will be shuffled and you have to put them in order again!";
 				break;
 
 			case 9:
-				test = "You’re playing without help for more points. Start now!";
+				text = "You’re playing without help for more points. Start now!";
 				break;
 
 			case 10:
-				test = "Well done! You did it!";
+				text = "Well done! You did it!";
 				break;
 
 			// Cases 10 and 11 are alternative outcomes for the helped and unhelped runs; a scene
 			// shows one of them, not both.
 			case 11:
-				test = "Well done! You did it without any help!";
+				text = "Well done! You did it without any help!";
 				break;
 
 			case 12:
-				test = "You’re quite good at this! And to think I had you for a complete idiot!";
+				text = "You’re quite good at this! And to think I had you for a complete idiot!";
 				break;
 
 			case 13:
-				test = "Congratulations! I never thought you could do it!";
+				text = "Congratulations! I never thought you could do it!";
 				break;
 
 			case 14:
-				test = "Piece of cake...";
+				text = "Piece of cake...";
 				break;
 
 			case 15:
-				test = "Good it’s time to see what reward you’ll get from the altar...";
+				text = "Good it’s time to see what reward you’ll get from the altar...";
 				break;
 
 			case 16:
-				test = "The altar starts shaking again and you hear a strange sound...";
+				text = "The altar starts shaking again and you hear a strange sound...";
 				break;
 
 			case 17:
-				test = "Come on! What’s taking you so long? Hurry up!";
+				text = "Come on! What’s taking you so long? Hurry up!";
 				break;
 
 			case 18:
-				test = "Come on already! While we’re still young, if you don’t mind!";
+				text = "Come on already! While we’re still young, if you don’t mind!";
 				break;
 
 			case 19:
-				test = "That’s enough! I’ll give you a hand or we’ll be here forever!";
+				text = "That’s enough! I’ll give you a hand or we’ll be here forever!";
 				break;
 
 		}
 
-		return test;
+		return text;
 	}
 
 
@@ -413,91 +413,91 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic_demo (int no)
 	{
-		string test = "null";
+		string text = "null";
 
 		switch (no) {
 
 			case 0:
 				// The guard's label covers only case 1; the lines after it belong to other
 				// speakers with no label of their own here.
-				test = "Security Guy:";
+				text = "Security Guy:";
 				break;
 
 			case 1:
-				test = "Not a step further... This is as far as the free version goes. Get a 'Premium' pass to continue!";
+				text = "Not a step further... This is as far as the free version goes. Get a 'Premium' pass to continue!";
 				break;
 
 			case 2:
-				test = "What are you waiting for? You heard the man... click the button!";
+				text = "What are you waiting for? You heard the man... click the button!";
 				break;
 
 			case 3:
-				test = "Maybe a little convincing will do the job?";
+				text = "Maybe a little convincing will do the job?";
 				break;
 
 			case 4:
-				test = "Ok, I will show you a glimpse of our HUGE adventure together.";
+				text = "Ok, I will show you a glimpse of our HUGE adventure together.";
 				break;
 
 			case 5:
-				test = "See, we will travel many islands to find all the missing pieces of a time machine.";
+				text = "See, we will travel many islands to find all the missing pieces of a time machine.";
 				break;
 
 			case 6:
-				test = "Our adventure will be huge and really complicated...";
+				text = "Our adventure will be huge and really complicated...";
 				break;
 
 			case 7:
-				test = "We will laugh a lot with all those stupid characters we will meet.";
+				text = "We will laugh a lot with all those stupid characters we will meet.";
 				break;
 
 			case 8:
-				test = "We will even abduct Europe, the girl a whole continent was named after.";
+				text = "We will even abduct Europe, the girl a whole continent was named after.";
 				break;
 
 			case 9:
-				test = "Click the button!";
+				text = "Click the button!";
 				break;
 
 			case 10:
-				test = "Very frustrating... I traveled from another galaxy to save the planet and you are having second thoughts?";
+				text = "Very frustrating... I traveled from another galaxy to save the planet and you are having second thoughts?";
 				break;
 
 			case 11:
-				test = "You are giving me a headache... Let me do the talking.";
+				text = "You are giving me a headache... Let me do the talking.";
 				break;
 
 			case 12:
-				test = "Please click the button and I will be in your debt forever!";
+				text = "Please click the button and I will be in your debt forever!";
 				break;
 
 			case 13:
-				test = "Not for the 'Premium' pass, who cares? Soon he will open his head and I will have to carry him to the hospital. He is really heavy!";
+				text = "Not for the 'Premium' pass, who cares? Soon he will open his head and I will have to carry him to the hospital. He is really heavy!";
 				break;
 
 			case 14:
-				test = "Click the button and save me the trip to the hospital.";
+				text = "Click the button and save me the trip to the hospital.";
 				break;
 
 			case 15:
-				test = "I give up... I will take a nap and if something happens wake me.";
+				text = "I give up... I will take a nap and if something happens wake me.";
 				break;
 
 			case 16:
-				test = "Are you a quitter?";
+				text = "Are you a quitter?";
 				break;
 
 			case 17:
 				// Cases 17 and 18 read as two answers to the question in case 16, so they are
 				// likely used as choice texts rather than shown one after the other.
-				test = "Yes, I chickened out, I want my mommy...";
+				text = "Yes, I chickened out, I want my mommy...";
 				break;
 
 			case 18:
-				test = "No, I will save the planet!";
+				text = "No, I will save the planet!";
 				break;
 		}
-		return test;
+		return text;
 	}
 
 	
@@ -507,59 +507,59 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic9 (int no)
 	{
-		string test = "null";
+		string text = "null";
 
 		switch (no) {
 
 			case 0:
-				test = "Narrator:";
+				text = "Narrator:";
 				break;
 
 			case 1:
-				test = "Europe:";
+				text = "Europe:";
 				break;
 
 			case 2:
-				test = "And so Zeus transformed into a bull and carried Europe all the way to Crete...";
+				text = "And so Zeus transformed into a bull and carried Europe all the way to Crete...";
 				break;
 
 			case 3:
-				test = "Zeus galloped on the waves leaving a green mist behind him...";
+				text = "Zeus galloped on the waves leaving a green mist behind him...";
 				break;
 
 			case 4:
-				test = "What he didn’t know, was that while travelling to Crete he was also travelling back in time...";
+				text = "What he didn’t know, was that while travelling to Crete he was also travelling back in time...";
 				break;
 
 			case 5:
-				test = "You haven’t told me your name yet Mr. Bull...";
+				text = "You haven’t told me your name yet Mr. Bull...";
 				break;
 
 			case 6:
-				test = "I’m the mighty Zeus of course...";
+				text = "I’m the mighty Zeus of course...";
 				break;
 
 			case 7:
-				test = "Well! That explains all the crazy stuff you’ve been doing...";
+				text = "Well! That explains all the crazy stuff you’ve been doing...";
 				break;
 
 			case 8:
-				test = "Oh Zeus I hope you don’t get tired and sink to the bottom of the sea!";
+				text = "Oh Zeus I hope you don’t get tired and sink to the bottom of the sea!";
 				break;
 
 			case 9:
-				test = "Stop nagging and enjoy the ride woman! Look at us! I’m sure we’d make a beautiful painting or... maybe even a coin!";
+				text = "Stop nagging and enjoy the ride woman! Look at us! I’m sure we’d make a beautiful painting or... maybe even a coin!";
 				break;
 
 			case 10:
-				test = "Look over there...Do you see the entrance to Knossos? We’ve arrived at the Minoan Kingdom!";
+				text = "Look over there...Do you see the entrance to Knossos? We’ve arrived at the Minoan Kingdom!";
 				break;
 
 			case 11:
-				test = "After a while you’re standing in front of the gate. As soon as you set foot on Crete you transformed back into your good old self.";
+				text = "After a while you’re standing in front of the gate. As soon as you set foot on Crete you transformed back into your good old self.";
 				break;
 		}
-		return test;
+		return text;
 	}
 
 	/// <summary>
@@ -567,73 +567,73 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic103 (int no)
 	{
-		string test = "null";
+		string text = "null";
 
 		switch (no) {
 			case 0:
-				test = "OK Europe, listen carefully... This is what Talos’s circuit should look like!";
+				text = "OK Europe, listen carefully... This is what Talos’s circuit should look like!";
 				break;
 
 			case 1:
-				test = "Memorize it! This is how you have to fix it...";
+				text = "Memorize it! This is how you have to fix it...";
 				break;
 
 			case 2:
-				test = "You can switch two pieces at a time...";
+				text = "You can switch two pieces at a time...";
 				break;
 
 			case 3:
-				test = "Now the pieces will be shuffled and you have to fix the circuit of Talos again.";
+				text = "Now the pieces will be shuffled and you have to fix the circuit of Talos again.";
 				break;
 
 			case 4:
-				test = "Well done Europe! You fixed it!";
+				text = "Well done Europe! You fixed it!";
 				break;
 
 			case 5:
 				// The first letter of this label is the Greek capital Epsilon, not the Latin E, so
 				// comparing it with "Europe:" as text fails; the same holds for the Talos label in
 				// case 12 and the labels in Cinematic105, 106 and 107.
-				test = "Εurope:";
+				text = "Εurope:";
 				break;
 
 			case 6:
-				test = "Was that all? Got anything more challenging?";
+				text = "Was that all? Got anything more challenging?";
 				break;
 
 			case 7:
-				test = "Let's see if Talos will work properly now that you fixed him...";
+				text = "Let's see if Talos will work properly now that you fixed him...";
 				break;
 
 			case 8:
-				test = "Talos! It’s me Zeus and I want to enter! Do you recognize me?";
+				text = "Talos! It’s me Zeus and I want to enter! Do you recognize me?";
 				break;
 
 			case 9:
-				test = "Europe comes down from Talos’ belly and waits for an answer...";
+				text = "Europe comes down from Talos’ belly and waits for an answer...";
 				break;
 
 			// Cases 10, 11 and 13 read as prompts that grow stronger the longer the player takes;
 			// case 13 ends with an offer to help.
 			case 10:
-				test = "Come on Europe! Hurry up!";
+				text = "Come on Europe! Hurry up!";
 				break;
 
 			case 11:
-				test = "Come on Europe...What’s taking you so long? I’m getting bored here...";
+				text = "Come on Europe...What’s taking you so long? I’m getting bored here...";
 				break;
 
 			case 12:
-				test = "Τalos:";
+				text = "Τalos:";
 				break;
 
 			case 13:
-				test = "That’s enough! Stop fooling around with my circuit. I’ll help you so that we finish this today...";
+				text = "That’s enough! Stop fooling around with my circuit. I’ll help you so that we finish this today...";
 				break;
 
 		}
 
-		return test;
+		return text;
 	}
 	
 	
@@ -643,52 +643,52 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic104 (int no)
 	{
-		string test = "null";
+		string text = "null";
 		
 		switch (no) {
 			case 0:
-				test = "OK he told you the hieroglyphics are about the labyrinth.";
+				text = "OK he told you the hieroglyphics are about the labyrinth.";
 				break;
 			
 			case 1:
-				test = "He also told you that people walk correctly...";
+				text = "He also told you that people walk correctly...";
 				break;
 			
 			case 2:
-				test = "Fish swim correctly...";
+				text = "Fish swim correctly...";
 				break;
 				
 			case 3:
-				test = "and that only the right angle is upside-down...";
+				text = "and that only the right angle is upside-down...";
 				break;
 				
 			case 4:
-				test = "...now look...";
+				text = "...now look...";
 				break;
 				
 			case 5:
-				test = "What a conundrum! What is all this gibberish?";
+				text = "What a conundrum! What is all this gibberish?";
 				break;
 				
 			case 6:
-				test = "I’ll try to translate it myself...";
+				text = "I’ll try to translate it myself...";
 				break;
 				
 			case 7:
-				test = "So, the ram throws a stick at the fish for playing the drum?";
+				text = "So, the ram throws a stick at the fish for playing the drum?";
 				break;
 				
 			case 8:
-				test = "I don’t think I’ve got it right... ";
+				text = "I don’t think I’ve got it right... ";
 				break;
 				
 			case 9:
-				test = "I guess I’ll need some help with this...";
+				text = "I guess I’ll need some help with this...";
 				break;
 			
 		}
 		
-		return test;
+		return text;
 	}
 	
 	
@@ -698,116 +698,116 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic105 (int no)
 	{
-		string test = "null";
+		string text = "null";
 		
 		switch (no) {
 			case 0:
-				test = "Εurope:";
+				text = "Εurope:";
 				break;
 			
 			case 1:
-				test = "Zeus honey? What are we going to do here under this sycamore?";
+				text = "Zeus honey? What are we going to do here under this sycamore?";
 				break;
 			
 			case 2:
-				test = "Come on...don’t pretend you don’t know what we’re doing here...";
+				text = "Come on...don’t pretend you don’t know what we’re doing here...";
 				break;
 				
 			case 3:
-				test = "Europe blushes and...starts undressing...";
+				text = "Europe blushes and...starts undressing...";
 				break;
 				
 			case 4:
 				// Cases 4, 7, 10 and 13 are time-skip captions, not speech.
-				test = "...about an hour later...";
+				text = "...about an hour later...";
 				break;
 				
 			case 5:
-				test = "Zeus honey, I'm tired!";
+				text = "Zeus honey, I'm tired!";
 				break;
 				
 			case 6:
-				test = "What do you mean you’re tired? I’m just getting started!";
+				text = "What do you mean you’re tired? I’m just getting started!";
 				break;
 				
 			case 7:
-				test = "...about six hours later...";
+				text = "...about six hours later...";
 				break;
 				
 			case 8:
-				test = "Zeus honey, I can’t go on any longer...";
+				text = "Zeus honey, I can’t go on any longer...";
 				break;
 				
 			case 9:
-				test = "Yes you can!";
+				text = "Yes you can!";
 				break;
 				
 			case 10:
-				test = "...about twelve hours later...";
+				text = "...about twelve hours later...";
 				break;
 				
 			case 11:
-				test = "Zeus, that’s it! I’m exhausted...";
+				text = "Zeus, that’s it! I’m exhausted...";
 				break;
 				
 			case 12:
-				test = "Here have some ambrosia and you’ll feel much better...";
+				text = "Here have some ambrosia and you’ll feel much better...";
 				break;
 				
 			case 13:
-				test = "...24 hours later...";
+				text = "...24 hours later...";
 				break;
 				
 			case 14:
-				test = "Enough! I have to rest!";
+				text = "Enough! I have to rest!";
 				break;
 				
 			case 15:
-				test = "OK but before you go to sleep there’s something important I have to tell you.";
+				text = "OK but before you go to sleep there’s something important I have to tell you.";
 				break;
 				
 			case 16:
-				test = "I have to leave in my spaceship to finish my mission and return to Mt Olympus...";
+				text = "I have to leave in my spaceship to finish my mission and return to Mt Olympus...";
 				break;
 				
 			case 17:
-				test = "You’re leaving? Are you coming back? Will I see you again? Sniff...Sniff...";
+				text = "You’re leaving? Are you coming back? Will I see you again? Sniff...Sniff...";
 				break;
 				
 			case 18:
-				test = "I’m afraid not but don’t worry you’ll be just fine!";
+				text = "I’m afraid not but don’t worry you’ll be just fine!";
 				break;
 				
 			case 19:
-				test = "You will marry Asterionas, the man we met in Knossos and he will be King of Crete.";
+				text = "You will marry Asterionas, the man we met in Knossos and he will be King of Crete.";
 				break;
 				
 			case 20:
-				test = "As of today you are with child and his name will be Minos. He will be the most famous King of Crete.";
+				text = "As of today you are with child and his name will be Minos. He will be the most famous King of Crete.";
 				break;
 				
 			case 21:
-				test = "Furthermore a whole continent will be named after you... What else do you want?";
+				text = "Furthermore a whole continent will be named after you... What else do you want?";
 				break;
 				
 			case 22:
-				test = "Sniff...Sniff...";
+				text = "Sniff...Sniff...";
 				break;
 				
 			case 23:
-				test = "You get up and go to your spaceship. You wave to Europe who is still sitting under the tree...";
+				text = "You get up and go to your spaceship. You wave to Europe who is still sitting under the tree...";
 				break;
 				
 			case 24:
-				test = "She smiles and waves back...";
+				text = "She smiles and waves back...";
 				break;
 				
 			case 25:
-				test = "As you approach the spaceship the door opens and closes behind you as you disappear inside...";
+				text = "As you approach the spaceship the door opens and closes behind you as you disappear inside...";
 				break;
 		}
 		
-		return test;
+		return text;
 	}
 	
 	
@@ -817,95 +817,95 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic106 (int no)
 	{
-		string test = "null";
+		string text = "null";
 		
 		switch (no) {
 			case 0:
-				test = "You hear a familiar voice from the loudspeaker...";
+				text = "You hear a familiar voice from the loudspeaker...";
 				break;
 			
 			case 1:
-				test = "It’s Hephaestus! He’s talking to me from Mt Olympus!";
+				text = "It’s Hephaestus! He’s talking to me from Mt Olympus!";
 				break;
 			
 			case 2:
-				test = "Ήephaestus:";
+				text = "Ήephaestus:";
 				break;
 				
 			case 3:
-				test = "...activating programme one...";
+				text = "...activating programme one...";
 				break;
 				
 			case 4:
-				test = "...the ship makes a loud sound and starts shaking...";
+				text = "...the ship makes a loud sound and starts shaking...";
 				break;
 				
 			case 5:
-				test = "No worries Zeus...it’s normal for the ship to be shaking like this...";
+				text = "No worries Zeus...it’s normal for the ship to be shaking like this...";
 				break;
 				
 			case 6:
-				test = "Don’t forget we’re traveling into the future faster than the speed of light...";
+				text = "Don’t forget we’re traveling into the future faster than the speed of light...";
 				break;
 				
 			case 7:
-				test = "...the spaceship is about to fall apart!";
+				text = "...the spaceship is about to fall apart!";
 				break;
 				
 			case 8:
-				test = "We’ll stop right at the moment in time when the Earth was destroyed...";
+				text = "We’ll stop right at the moment in time when the Earth was destroyed...";
 				break;
 				
 			case 9:
-				test = "About 2500 years after the Golden Age of Periklis.";
+				text = "About 2500 years after the Golden Age of Periklis.";
 				break;
 				
 			case 10:
-				test = "...you hear the screeching sound of the brakes...";
+				text = "...you hear the screeching sound of the brakes...";
 				break;
 				
 			case 11:
-				test = "Good, as I expected we reached the moment of the disaster...";
+				text = "Good, as I expected we reached the moment of the disaster...";
 				break;
 				
 			case 12:
-				test = "Let’s see how bad things are...";
+				text = "Let’s see how bad things are...";
 				break;
 				
 			case 13:
-				test = "Geez! What have these crazy humans done...they cut it right in half! How did they manage that?";
+				text = "Geez! What have these crazy humans done...they cut it right in half! How did they manage that?";
 				break;
 				
 			case 14:
-				test = "They destroyed themselves with the endless wars and pollution...";
+				text = "They destroyed themselves with the endless wars and pollution...";
 				break;
 				
 			case 15:
-				test = "and they destroyed the planet along with them!";
+				text = "and they destroyed the planet along with them!";
 				break;
 				
 			case 16:
-				test = "What can we do now Hephaestus?";
+				text = "What can we do now Hephaestus?";
 				break;
 				
 			case 17:
-				test = "No worries Zeus! I’ve already made a backup for the Golden Age just in case.";
+				text = "No worries Zeus! I’ve already made a backup for the Golden Age just in case.";
 				break;
 				
 			case 18:
-				test = "You’re joking? You only make a backup every 3000 years?";
+				text = "You’re joking? You only make a backup every 3000 years?";
 				break;
 				
 			case 19:
-				test = "Well what would you prefer? The Middle Ages?";
+				text = "Well what would you prefer? The Middle Ages?";
 				break;
 				
 			case 20:
-				test = "I suppose you’re right. Let’s see what we can do...";
+				text = "I suppose you’re right. Let’s see what we can do...";
 				break;
 		}
 		
-		return test;
+		return text;
 	}
 	
 	
@@ -915,404 +915,404 @@ public partial class language_english : MonoBehaviour
 	/// </summary>
 	public string Cinematic107 (int no)
 	{
-		string test = "null";
+		string text = "null";
 		
 		switch (no) {
 			case 0:
-				test = "Ήephaestus:";
+				text = "Ήephaestus:";
 				break;
 			
 			case 1:
-				test = "...activating programme two...";
+				text = "...activating programme two...";
 				break;
 			
 			case 2:
-				test = "I’d hang on to something if I were you Zeus. You’re in for a bumpy ride!";
+				text = "I’d hang on to something if I were you Zeus. You’re in for a bumpy ride!";
 				break;
 				
 			case 3:
-				test = "I hope you haven’t had dinner yet! It would be a real waste...";
+				text = "I hope you haven’t had dinner yet! It would be a real waste...";
 				break;
 				
 			case 4:
-				test = "In 10’ we’ll be in a time orbit around earth.";
+				text = "In 10’ we’ll be in a time orbit around earth.";
 				break;
 				
 			case 5:
-				test = "That way we’ll drag earth into a parallel dimension...";
+				text = "That way we’ll drag earth into a parallel dimension...";
 				break;
 				
 			case 6:
-				test = "and we’ll use the distortion of matter to de-programme earth’s energy.";
+				text = "and we’ll use the distortion of matter to de-programme earth’s energy.";
 				break;
 				
 			case 7:
-				test = "The disc of Phaistos will do the reprogramming. Ready?";
+				text = "The disc of Phaistos will do the reprogramming. Ready?";
 				break;
 				
 			case 8:
-				test = "...activating programme: 'Rebirth of Gaia' edition: 0.6!";
+				text = "...activating programme: 'Rebirth of Gaia' edition: 0.6!";
 				break;
 				
 			case 9:
-				test = "Oops! Wait a second! Did you say edition 0.6? That’s in beta...we’re using a trial edition?";
+				text = "Oops! Wait a second! Did you say edition 0.6? That’s in beta...we’re using a trial edition?";
 				break;
 				
 			case 10:
 				// Cases 10, 12, 14 and 26 hold the countdown text itself; the numbers are for
 				// display only and nothing reads them.
-				test = "9.. 8.. 7.. 6..";
+				text = "9.. 8.. 7.. 6..";
 				break;
 				
 			case 11:
-				test = "Edition 0.6! If I get my hands on him!";
+				text = "Edition 0.6! If I get my hands on him!";
 				break;
 				
 			case 12:
-				test = "5.. 4.. 3..";
+				text = "5.. 4.. 3..";
 				break;
 				
 			case 13:
-				test = "I’d better hold on to the steering wheel!";
+				text = "I’d better hold on to the steering wheel!";
 				break;
 				
 			case 14:
-				test = "2.. 1..";
+				text = "2.. 1..";
 				break;
 				
 			case 15:
-				test = "...activating...";
+				text = "...activating...";
 				break;
 				
 			case 16:
-				test = "You hear weird noises and feel like you’re on a roller coaster!";
+				text = "You hear weird noises and feel like you’re on a roller coaster!";
 				break;
 				
 			case 17:
-				test = "Is this almost over? I’m not feeling very well...";
+				text = "Is this almost over? I’m not feeling very well...";
 				break;
 				
 			case 18:
-				test = "Ήephaestus you idiot! Is it normal that when I move my arm my leg moves instead?";
+				text = "Ήephaestus you idiot! Is it normal that when I move my arm my leg moves instead?";
 				break;
 				
 			case 19:
-				test = "Mouse:";
+				text = "Mouse:";
 				break;
 				
 			case 20:
-				test = "Yeah! When I move my leg my ear twitches...";
+				text = "Yeah! When I move my leg my ear twitches...";
 				break;
 				
 			case 21:
-				test = "Calm down you two! You’re in a time-space whirlpool...Matter tends to get confused in this state. It’ll pass...";
+				text = "Calm down you two! You’re in a time-space whirlpool...Matter tends to get confused in this state. It’ll pass...";
 				break;
 				
 			case 22:
-				test = "I’m warning you Hephaestus! If ‘anything’ is missing when I get out of here there is nowhere in this universe you can hide!";
+				text = "I’m warning you Hephaestus! If ‘anything’ is missing when I get out of here there is nowhere in this universe you can hide!";
 				break;
 				
 			case 23:
-				test = "...the programme: 'Rebirth of Gaia' was completed successfully.";
+				text = "...the programme: 'Rebirth of Gaia' was completed successfully.";
 				break;
 				
 			case 24:
-				test = "Finally! My head...I feel so dizzy...";
+				text = "Finally! My head...I feel so dizzy...";
 				break;
 				
 			case 25:
-				test = "In a few seconds the whirlpool will stop and we’ll see if we’ve saved the earth.";
+				text = "In a few seconds the whirlpool will stop and we’ll see if we’ve saved the earth.";
 				break;
 				
 			case 26:
-				test = "3..2..1..";
+				text = "3..2..1..";
 				break;
 				
 			case 27:
-				test = "...ending whirlpool...";
+				text = "...ending whirlpool...";
 				break;
 				
 			case 28:
-				test = "Yeah!!! Well done Hephaestus! We did it! We saved the earth!";
+				text = "Yeah!!! Well done Hephaestus! We did it! We saved the earth!";
 				break;
 				
 			case 29:
-				test = "Look at how beautiful she is...the atmosphere is so clean!";
+				text = "Look at how beautiful she is...the atmosphere is so clean!";
 				break;
 				
 			case 30:
-				test = "Of course it is Zeus. We’re back in the Golden Age. Remember?";
+				text = "Of course it is Zeus. We’re back in the Golden Age. Remember?";
 				break;
 				
 			case 31:
-				test = "During this time people didn’t pollute the planet.";
+				text = "During this time people didn’t pollute the planet.";
 				break;
 				
 			case 32:
-				test = "It’s over at last! Do you have any idea what I went through to find those stupid pieces for the time machine you’d scattered all around the Aegean Sea?";
+				text = "It’s over at last! Do you have any idea what I went through to find those stupid pieces for the time machine you’d scattered all around the Aegean Sea?";
 				break;
 				
 			case 33:
-				test = "I did it so that they wouldn’t fall into the wrong hands, Zeus!";
+				text = "I did it so that they wouldn’t fall into the wrong hands, Zeus!";
 				break;
 				
 			case 34:
-				test = "It couldn’t have been that bad after all...";
+				text = "It couldn’t have been that bad after all...";
 				break;
 				
 			case 35:
-				test = "if you had all that time to spread your ‘love’...";
+				text = "if you had all that time to spread your ‘love’...";
 				break;
 				
 			case 36:
-				test = "What are you talking about? That was destiny! It was meant to be!";
+				text = "What are you talking about? That was destiny! It was meant to be!";
 				break;
 				
 			case 37:
-				test = "That’s what you say every time...";
+				text = "That’s what you say every time...";
 				break;
 				
 			case 38:
-				test = "Narrator:";
+				text = "Narrator:";
 				break;
 				
 			case 39:
-				test = "...and so they fought all the way back to Mt Olympus...";
+				text = "...and so they fought all the way back to Mt Olympus...";
 				break;
 				
 			case 40:
-				test = "That was the sixth time Zeus and his team saved the earth...";
+				text = "That was the sixth time Zeus and his team saved the earth...";
 				break;
 				
 			case 41:
-				test = "...and that is why we are all standing here today safe and sound...";
+				text = "...and that is why we are all standing here today safe and sound...";
 				break;
 				
 			case 42:
-				test = "That was the true story I wanted to share with you...I hope you take the time to think about its meaning...";
+				text = "That was the true story I wanted to share with you...I hope you take the time to think about its meaning...";
 				break;
 				
 			case 43:
-				test = "...small pause...";
+				text = "...small pause...";
 				break;
 				
 			case 44:
 				// From here on each speaker label marks where a new speaker begins, and the lines
 				// after it belong to that speaker until the next label.
-				test = "Loukianos:";
+				text = "Loukianos:";
 				break;
 				
 			case 45:
-				test = "As you know I have invited all of you, the cream of Greek philosophy, here under the sacred Acropolis...";
+				text = "As you know I have invited all of you, the cream of Greek philosophy, here under the sacred Acropolis...";
 				break;
 				
 			case 46:
-				test = "...to introduce you to this aspect of Zeus’ work and character which many of you probably weren’t aware of...";
+				text = "...to introduce you to this aspect of Zeus’ work and character which many of you probably weren’t aware of...";
 				break;
 				
 			case 47:
-				test = "I will be happy to answer your questions...";
+				text = "I will be happy to answer your questions...";
 				break;
 				
 			case 48:
-				test = "Plato:";
+				text = "Plato:";
 				break;
 				
 			case 49:
-				test = "I listened to you carefully Loukianos and I liked your story...";
+				text = "I listened to you carefully Loukianos and I liked your story...";
 				break;
 				
 			case 50:
-				test = "I am convinced though that is based on metaphor and has nothing to do with reality. Zeus is portrayed as an idea...";
+				text = "I am convinced though that is based on metaphor and has nothing to do with reality. Zeus is portrayed as an idea...";
 				break;
 				
 			case 51:
-				test = "...a transcendental being that has the wisdom to correct the mistakes of its reflections, i.e. of the human beings.";
+				text = "...a transcendental being that has the wisdom to correct the mistakes of its reflections, i.e. of the human beings.";
 				break;
 				
 			case 52:
-				test = "Αristotle:";
+				text = "Αristotle:";
 				break;
 				
 			case 53:
-				test = "Not the same old story again Plato! No that Theory of Ideas again!";
+				text = "Not the same old story again Plato! No that Theory of Ideas again!";
 				break;
 				
 			case 54:
-				test = "I believe the story was simply fiction...";
+				text = "I believe the story was simply fiction...";
 				break;
 				
 			case 55:
-				test = "Firstly: Loukianos makes no mention of his sources...";
+				text = "Firstly: Loukianos makes no mention of his sources...";
 				break;
 				
 			case 56:
-				test = "Secondly: We all know Loukianos is a great story-teller and that he loves science-fiction...";
+				text = "Secondly: We all know Loukianos is a great story-teller and that he loves science-fiction...";
 				break;
 				
 			case 57:
-				test = "Socrates:";
+				text = "Socrates:";
 				break;
 				
 			case 58:
-				test = "Both your views make sense but I haven’t the slightest idea if his story is real...";
+				text = "Both your views make sense but I haven’t the slightest idea if his story is real...";
 				break;
 				
 			case 59:
-				test = "Should we question the authenticity of the story or should we read between the lines and search for a greater meaning?";
+				text = "Should we question the authenticity of the story or should we read between the lines and search for a greater meaning?";
 				break;
 				
 			case 60:
-				test = "You have already forgotten that this story gives us the notion of the perishable existence of Zeus, he is portrayed as a highly advanced being travelling through space.";
+				text = "You have already forgotten that this story gives us the notion of the perishable existence of Zeus, he is portrayed as a highly advanced being travelling through space.";
 				break;
 				
 			case 61:
-				test = "Did you not notice that the story places Mt Olympus beyond the borders of our planet?";
+				text = "Did you not notice that the story places Mt Olympus beyond the borders of our planet?";
 				break;
 				
 			case 62:
-				test = "Demokritus:";
+				text = "Demokritus:";
 				break;
 				
 			case 63:
-				test = "You are absolutely right Socrates. Don’t forget that, in the story, the planet’s energy is reprogrammed...";
+				text = "You are absolutely right Socrates. Don’t forget that, in the story, the planet’s energy is reprogrammed...";
 				break;
 				
 			case 64:
-				test = "...which is highly compatible with my theory on ether, the invisible energy abundant throughout the universe.";
+				text = "...which is highly compatible with my theory on ether, the invisible energy abundant throughout the universe.";
 				break;
 				
 			case 65:
-				test = "It also portrays Zeus as a traveler from far away planets and galaxies, something I find is very plausible...";
+				text = "It also portrays Zeus as a traveler from far away planets and galaxies, something I find is very plausible...";
 				break;
 				
 			case 66:
-				test = "Pythagoras:";
+				text = "Pythagoras:";
 				break;
 				
 			case 67:
-				test = "Even if we accept this story as true, there are some details which I for one cannot digest.";
+				text = "Even if we accept this story as true, there are some details which I for one cannot digest.";
 				break;
 				
 			case 68:
-				test = "For example when Zeus creates a time-space whirlpool. Mathematically this is impossible...";
+				text = "For example when Zeus creates a time-space whirlpool. Mathematically this is impossible...";
 				break;
 				
 			case 69:
-				test = "because even if he did, the whirlpool would destroy the actual time machine that created it in the first place...";
+				text = "because even if he did, the whirlpool would destroy the actual time machine that created it in the first place...";
 				break;
 				
 			case 70:
-				test = "Epikuros:";
+				text = "Epikuros:";
 				break;
 				
 			case 71:
-				test = "Is that your only objection Pythagoras? I accept this as a fictional story with a philosophical aspect...";
+				text = "Is that your only objection Pythagoras? I accept this as a fictional story with a philosophical aspect...";
 				break;
 				
 			case 72:
-				test = "...furthermore I advise having a glass of wine to help all this information go down and lift the spirits!";
+				text = "...furthermore I advise having a glass of wine to help all this information go down and lift the spirits!";
 				break;
 				
 			case 73:
-				test = "Excellent idea! Pour me a glass too and hurry because my wife Xanthiopi warned me not to be late tonight...";
+				text = "Excellent idea! Pour me a glass too and hurry because my wife Xanthiopi warned me not to be late tonight...";
 				break;
 				
 			case 74:
 				// Case 74 adds to the label in case 70 and does not stand alone; they are best
 				// shown together.
-				test = "and the rest of the philosophers:";
+				text = "and the rest of the philosophers:";
 				break;
 				
 			case 75:
-				test = "Yes will all have a glass of wine...Loukianos definitely needs one...";
+				text = "Yes will all have a glass of wine...Loukianos definitely needs one...";
 				break;
 				
 			case 76:
-				test = "Just a second people! We have to analyze my story!";
+				text = "Just a second people! We have to analyze my story!";
 				break;
 				
 			case 77:
-				test = "Philosophers:";
+				text = "Philosophers:";
 				break;
 				
 			case 78:
-				test = "...Cheers!...(laughter...)";
+				text = "...Cheers!...(laughter...)";
 				break;
 				
 			case 79:
-				test = "Hey I’m talking to you!";
+				text = "Hey I’m talking to you!";
 				break;
 				
 			case 80:
-				test = "...no one pays attention...";
+				text = "...no one pays attention...";
 				break;
 				
 			case 81:
-				test = "Shall I tell you another story about Apollo and the destruction of Atlantis?";
+				text = "Shall I tell you another story about Apollo and the destruction of Atlantis?";
 				break;
 				
 			case 82:
-				test = "Plato now that I’m drunk you really do look like an Idea!";
+				text = "Plato now that I’m drunk you really do look like an Idea!";
 				break;
 				
 			case 83:
-				test = "I’m surprised you’re having any ideas at all in the state you’re in!";
+				text = "I’m surprised you’re having any ideas at all in the state you’re in!";
 				break;
 				
 			case 84:
-				test = "OK...I give up...pass me that bottle of wine...";
+				text = "OK...I give up...pass me that bottle of wine...";
 				break;
 				
 			case 85:
-				test = "...and so they celebrated until the next morning...";
+				text = "...and so they celebrated until the next morning...";
 				break;
 				
 			case 86:
-				test = "Hey guys, give Pythagoras some broad beans. They’re great with the wine...";
+				text = "Hey guys, give Pythagoras some broad beans. They’re great with the wine...";
 				break;
 				
 			case 87:
-				test = "Ha ha ! Very funny! You know I hate broad beans!";
+				text = "Ha ha ! Very funny! You know I hate broad beans!";
 				break;
 				
 			case 88:
-				test = "Are you still here? Xanthiopi will have you sleeping on the porch for the next month!";
+				text = "Are you still here? Xanthiopi will have you sleeping on the porch for the next month!";
 				break;
 				
 			case 89:
-				test = "...ha ha ha!";
+				text = "...ha ha ha!";
 				break;
 				
 			case 90:
-				test = "...and so the symposium went on and was considered a success.";
+				text = "...and so the symposium went on and was considered a success.";
 				break;
 				
 			case 91:
 				// Case 91 ends the story. Cases 92 to 95 are score lines: 92 opens, and 93 and 94
 				// read as the low-score and normal results, so only one of them should appear
 				// before 95.
-				test = "-- THE END --";
+				text = "-- THE END --";
 				break;
 				
 			case 92:
-				test = "Let’s have a look at your score...";
+				text = "Let’s have a look at your score...";
 				break;
 				
 			case 93:
-				test = "This is pathetic...";
+				text = "This is pathetic...";
 				break;
 				
 			case 94:
-				test = "Well done! You finished the game!";
+				text = "Well done! You finished the game!";
 				break;
 				
 			case 95:
-				test = "That’s it. The end. Have a look at the end titles...";
+				text = "That’s it. The end. Have a look at the end titles...";
 				break;
 			
 		}
 		
-		return test;
+		return text;
 	}
 }
