@@ -245,7 +245,7 @@ public partial class gameplay : MonoBehaviour
         // requested.
         int removed_points = menu_code.MinusScore(points);
 
-        GameObject goalpha = Instantiate(target_points) as GameObject;
+        GameObject goalpha = Instantiate(target_points);
         // The label is parented without keeping its world position, so the world position is set
         // again below after the label's own setup.
         goalpha.transform.SetParent(background.transform, false);

@@ -103,7 +103,7 @@ public partial class gameplay : MonoBehaviour
 		}
 
 		GameObject go_points;
-			go_points = (GameObject)Instantiate(target_points);
+			go_points = Instantiate(target_points);
 			go_points.transform.SetParent(background.transform, false);
 
 		TMPro.TextMeshPro points_txt = go_points.GetComponent<get_points>().thetext;
@@ -158,7 +158,7 @@ public partial class gameplay : MonoBehaviour
 		}
 		
 		GameObject go_points;
-		go_points = (GameObject)Instantiate(target_points);
+		go_points = Instantiate(target_points);
 		go_points.transform.SetParent(background.transform, false);
 		
 		TMPro.TextMeshPro points_txt = go_points.GetComponent<get_points>().thetext;
@@ -332,7 +332,7 @@ public partial class gameplay : MonoBehaviour
 
 			// Instantiate dialogue and Ask on the box
 			GameObject go;
-			go = (GameObject)Instantiate(target_dialogue_ask);
+			go = Instantiate(target_dialogue_ask);
 			go.transform.SetParent(background.transform, false);
 
 			dialogue_ask askcode = go.GetComponent<dialogue_ask>();

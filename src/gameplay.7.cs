@@ -2670,7 +2670,7 @@ public partial class gameplay : MonoBehaviour
         }
         // thetext is the new box. Every field below is set on this instance before it is
         // activated.
-        thetext = Instantiate(target_dialogue_text) as GameObject;
+        thetext = Instantiate(target_dialogue_text);
         // The box's parent depends on pistaplaying and on gameplay_lockgame being 100 or more.
         // Values 14 and 26 place it under "background_game", and 15 places it under "vip_club".
         // Below 100 these fall through to the default background. SetParent with false keeps the

@@ -526,7 +526,7 @@ public class settings : MonoBehaviour
             sounds.Instance.play_butt_click_wrong();
             DeactivateButtons();
 
-            GameObject thepopup = Instantiate(target_popup) as GameObject;
+            GameObject thepopup = Instantiate(target_popup);
             thepopup.GetComponent<popup>().popupId = "cloud_settings2";
             thepopup.GetComponent<popup>().lines = 3;
             thepopup.GetComponent<popup>().pauseGame = false;
@@ -552,7 +552,7 @@ public class settings : MonoBehaviour
                 GameObject checklogin = GameObject.Find("UI_Login(Clone)");
                 if (checklogin == null)
                 {
-                    GameObject uilogin = Instantiate(target_login) as GameObject;
+                    GameObject uilogin = Instantiate(target_login);
                     uilogin.transform.SetParent(uicanvas.transform, false);
                     uilogin.SetActive(true);
                 }
@@ -570,7 +570,7 @@ public class settings : MonoBehaviour
                 GameObject checkedit = GameObject.Find("UI_Edit(Clone)");
                 if (checkedit == null)
                 {
-                    GameObject uiedit = Instantiate(target_edit) as GameObject;
+                    GameObject uiedit = Instantiate(target_edit);
                     uiedit.transform.SetParent(uicanvas.transform, false);
                     uiedit.SetActive(true);
                 }

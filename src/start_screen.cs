@@ -97,7 +97,7 @@ public class start_screen : MonoBehaviour {
 
 	public void Clicked_Options () {
 		sounds.Instance.play_butt_click_up ();
-		GameObject uisettings = Instantiate (target_settings) as GameObject;
+		GameObject uisettings = Instantiate (target_settings);
 		uisettings.transform.SetParent (uicanvas.transform, false);
 		uisettings.SetActive (true);
 	}
@@ -192,7 +192,7 @@ public class start_screen : MonoBehaviour {
 
 			// pista_leave waits for a running sync before it loads the cinematic.
 			if (mode == 1) {
-				GameObject thesync = Instantiate (target_sync) as GameObject;
+				GameObject thesync = Instantiate (target_sync);
 				thesync.transform.SetParent (uicanvas.transform, false);
 				thesync.SetActive (true);
 				thesync.GetComponent<sync> ().Sync ();

@@ -116,7 +116,7 @@ public class suspicious : MonoBehaviour {
 		sounds.Instance.play_butt_click_up ();
 
 		//show fade blackscreen 2
-		GameObject sync = Instantiate (target_sync) as GameObject;
+		GameObject sync = Instantiate (target_sync);
 		sync.transform.SetParent (uicanvas.transform, false);
 		sync.SetActive (true);
 		

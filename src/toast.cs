@@ -155,7 +155,7 @@ public class toast : MonoBehaviour
                 if (GameObject.Find("UI_Login(Clone)") == null)
                 {
                     sounds.Instance.play_butt_click_up();                  
-                    GameObject lgin = (GameObject)Instantiate(target_login);
+                    GameObject lgin = Instantiate(target_login);
                     lgin.transform.SetParent(GameObject.Find("Canvas_UI").transform, false);
                     lgin.SetActive(true);
                 }
