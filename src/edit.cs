@@ -63,8 +63,8 @@ public class edit : MonoBehaviour {
 		DeactivateButtons ();
 		login.ShowPopup (target_popup, "cloud_edit2", 3, "0|53", "0|13", "0|0", popup.enumPopupButtons.Text1, popup.enumPopupType.question);
 	}
-	public void RequestChangePassword(bool t) {
-		password.Open (target_password, globals.SV_USER_EMAIL, "cloud_edit", t);
+	public void RequestChangePassword(bool securepage) {
+		password.Open (target_password, globals.SV_USER_EMAIL, "cloud_edit", securepage);
 	}
 	// NAME =======================================================
 	public void Clicked_name() {

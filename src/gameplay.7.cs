@@ -2663,10 +2663,10 @@ public partial class gameplay : MonoBehaviour
         // instantiated clone and is destroyed. GameObject.Find returns only active objects, and
         // Destroy takes effect at the end of the frame, so the old box is still present until
         // then.
-        GameObject saz = GameObject.Find("dialogue_text(Clone)");
-        if (saz != null)
+        GameObject go_dialogue = GameObject.Find("dialogue_text(Clone)");
+        if (go_dialogue != null)
         {
-            Destroy(saz);
+            Destroy(go_dialogue);
         }
         // thetext is the new box. Every field below is set on this instance before it is
         // activated.

@@ -196,8 +196,8 @@ public class login : MonoBehaviour {
 		ActivateButtons ();
 	}
 	// PASSWORD =======================================================
-	public void RequestChangePassword(bool t) {
-		password.Open (target_password, input_email.text, "cloud_login1", t);
+	public void RequestChangePassword(bool securepage) {
+		password.Open (target_password, input_email.text, "cloud_login1", securepage);
 	}
 	// BACK =======================================================
 	public void Clicked_back() {

@@ -122,15 +122,15 @@ public class popup : MonoBehaviour {
     uialpha = base.gameObject.GetComponent<CanvasGroup>();
     // GUI size 1 scales to 0.7 and 2 to 0.85; 3 and any other value keep the prefab scale.
     if (globals.GL_GUISIZE == 1) {
-      Vector3 vector = base.gameObject.GetComponent<RectTransform>().localScale;
-      vector.x = 0.7f;
-      vector.y = 0.7f;
-      base.gameObject.GetComponent<RectTransform>().localScale = vector;
+      Vector3 tempscale = base.gameObject.GetComponent<RectTransform>().localScale;
+      tempscale.x = 0.7f;
+      tempscale.y = 0.7f;
+      base.gameObject.GetComponent<RectTransform>().localScale = tempscale;
     } else if (globals.GL_GUISIZE == 2) {
-      Vector3 vector2 = base.gameObject.GetComponent<RectTransform>().localScale;
-      vector2.x = 0.85f;
-      vector2.y = 0.85f;
-      base.gameObject.GetComponent<RectTransform>().localScale = vector2;
+      Vector3 tempscale = base.gameObject.GetComponent<RectTransform>().localScale;
+      tempscale.x = 0.85f;
+      tempscale.y = 0.85f;
+      base.gameObject.GetComponent<RectTransform>().localScale = tempscale;
     } else if (globals.GL_GUISIZE == 3) {
     }
     // Throws if no object named Canvas_UI exists, so the popup requires that canvas in the scene.
@@ -141,12 +141,12 @@ public class popup : MonoBehaviour {
     // Grows the layout for extra lines beyond the first: with lines = 3 the backdrop gains 70 and
     // the box gains 140 in height. Values below 2 keep prefab sizes.
     if (lines >= 2) {
-      Vector2 sizeDelta = black.GetComponent<RectTransform>().sizeDelta;
-      sizeDelta.y += (lines - 1) * 35;
-      black.GetComponent<RectTransform>().sizeDelta = sizeDelta;
-      Vector2 sizeDelta2 = thebox.GetComponent<RectTransform>().sizeDelta;
-      sizeDelta2.y += (lines - 1) * 70;
-      thebox.GetComponent<RectTransform>().sizeDelta = sizeDelta2;
+      Vector2 blacksize = black.GetComponent<RectTransform>().sizeDelta;
+      blacksize.y += (lines - 1) * 35;
+      black.GetComponent<RectTransform>().sizeDelta = blacksize;
+      Vector2 boxsize = thebox.GetComponent<RectTransform>().sizeDelta;
+      boxsize.y += (lines - 1) * 70;
+      thebox.GetComponent<RectTransform>().sizeDelta = boxsize;
     }
     // Icons and button styles are only switched on here, so the prefab is expected to have all of
     // them inactive.
@@ -168,28 +168,28 @@ public class popup : MonoBehaviour {
     } else if (popupButtons == enumPopupButtons.Text2only) {
       style5.SetActive(value: true);
     }
-    languageSet component = maintextobj.GetComponent<languageSet>();
-    component.code = textCode;
-    component.SetText();
+    languageSet maintext_set = maintextobj.GetComponent<languageSet>();
+    maintext_set.code = textCode;
+    maintext_set.SetText();
     // Text1 and Text2 both fill the style3 and style4 labels, since those two layouts are set up
     // together; only the active one is seen.
     if (popupButtons == enumPopupButtons.Text1 || popupButtons == enumPopupButtons.Text2) {
-      languageSet component2 = style3text1.GetComponent<languageSet>();
-      component2.code = text1Code;
-      component2.SetText();
-      languageSet component3 = style4text1.GetComponent<languageSet>();
-      component3.code = text1Code;
-      component3.SetText();
-      languageSet component4 = style4text2.GetComponent<languageSet>();
-      component4.code = text2Code;
-      component4.SetText();
+      languageSet style3text1_set = style3text1.GetComponent<languageSet>();
+      style3text1_set.code = text1Code;
+      style3text1_set.SetText();
+      languageSet style4text1_set = style4text1.GetComponent<languageSet>();
+      style4text1_set.code = text1Code;
+      style4text1_set.SetText();
+      languageSet style4text2_set = style4text2.GetComponent<languageSet>();
+      style4text2_set.code = text2Code;
+      style4text2_set.SetText();
     } else if (popupButtons == enumPopupButtons.Text2only) {
-      languageSet component5 = style5text1.GetComponent<languageSet>();
-      component5.code = text1Code;
-      component5.SetText();
-      languageSet component6 = style5text2.GetComponent<languageSet>();
-      component6.code = text2Code;
-      component6.SetText();
+      languageSet style5text1_set = style5text1.GetComponent<languageSet>();
+      style5text1_set.code = text1Code;
+      style5text1_set.SetText();
+      languageSet style5text2_set = style5text2.GetComponent<languageSet>();
+      style5text2_set.code = text2Code;
+      style5text2_set.SetText();
     }
     // Read before pausing so the original scale is kept even when this popup sets it to 0.
     remeberpause = Time.timeScale;
@@ -204,10 +204,10 @@ public class popup : MonoBehaviour {
   /// </summary>
   private void Sync() {
     if (globals.sync_running == 0) {
-      GameObject gameObject = UnityEngine.Object.Instantiate(target_sync);
-      gameObject.transform.SetParent(uicanvas.transform, worldPositionStays: false);
-      gameObject.SetActive(value: true);
-      gameObject.GetComponent<sync>().SyncOut();
+      GameObject thesync = UnityEngine.Object.Instantiate(target_sync);
+      thesync.transform.SetParent(uicanvas.transform, worldPositionStays: false);
+      thesync.SetActive(value: true);
+      thesync.GetComponent<sync>().SyncOut();
     }
   }
 
@@ -215,10 +215,10 @@ public class popup : MonoBehaviour {
   /// Unlike Sync, this does not check globals.sync_running.
   /// </summary>
   private void LogOutWithToast() {
-    GameObject gameObject = UnityEngine.Object.Instantiate(target_sync);
-    gameObject.transform.SetParent(uicanvas.transform, worldPositionStays: false);
-    gameObject.SetActive(value: true);
-    gameObject.GetComponent<sync>().LogOutWithToast();
+    GameObject thesync = UnityEngine.Object.Instantiate(target_sync);
+    thesync.transform.SetParent(uicanvas.transform, worldPositionStays: false);
+    thesync.SetActive(value: true);
+    thesync.GetComponent<sync>().LogOutWithToast();
   }
 
   private void ShowBox() {
@@ -455,7 +455,7 @@ public class popup : MonoBehaviour {
       break;
     case "cloud_login1":
       if (GameObject.Find("UI_Login(Clone)") != null) {
-        GameObject.Find("UI_Login(Clone)").gameObject.GetComponent<login>().RequestChangePassword(t: true);
+        GameObject.Find("UI_Login(Clone)").gameObject.GetComponent<login>().RequestChangePassword(securepage: true);
       }
       break;
     case "cloud_warez3":
@@ -478,9 +478,9 @@ public class popup : MonoBehaviour {
       }
       // Opens a login screen only when none already exists, to avoid duplicates.
       if (GameObject.Find("UI_Login(Clone)") == null) {
-        GameObject gameObject = UnityEngine.Object.Instantiate(target_login);
-        gameObject.transform.SetParent(GameObject.Find("Canvas_UI").transform, worldPositionStays: false);
-        gameObject.SetActive(value: true);
+        GameObject uilogin = UnityEngine.Object.Instantiate(target_login);
+        uilogin.transform.SetParent(GameObject.Find("Canvas_UI").transform, worldPositionStays: false);
+        uilogin.SetActive(value: true);
       }
       break;
     case "cloud_settings2":
@@ -490,7 +490,7 @@ public class popup : MonoBehaviour {
       break;
     case "cloud_edit2":
       if (GameObject.Find("UI_Edit(Clone)") != null) {
-        GameObject.Find("UI_Edit(Clone)").GetComponent<edit>().RequestChangePassword(t: true);
+        GameObject.Find("UI_Edit(Clone)").GetComponent<edit>().RequestChangePassword(securepage: true);
       }
       break;
     case "cloud_feature":

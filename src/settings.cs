@@ -61,17 +61,17 @@ public class settings : MonoBehaviour
         // prefab scale. Only x and y are changed.
         if (globals.GL_GUISIZE == 1)
         {
-            Vector3 n = gameObject.GetComponent<RectTransform>().localScale;
-            n.x = 0.7f;
-            n.y = 0.7f;
-            gameObject.GetComponent<RectTransform>().localScale = n;
+            Vector3 tempscale = gameObject.GetComponent<RectTransform>().localScale;
+            tempscale.x = 0.7f;
+            tempscale.y = 0.7f;
+            gameObject.GetComponent<RectTransform>().localScale = tempscale;
         }
         else if (globals.GL_GUISIZE == 2)
         {
-            Vector3 n = gameObject.GetComponent<RectTransform>().localScale;
-            n.x = 0.85f;
-            n.y = 0.85f;
-            gameObject.GetComponent<RectTransform>().localScale = n;
+            Vector3 tempscale = gameObject.GetComponent<RectTransform>().localScale;
+            tempscale.x = 0.85f;
+            tempscale.y = 0.85f;
+            gameObject.GetComponent<RectTransform>().localScale = tempscale;
         }
         else if (globals.GL_GUISIZE == 3)
         {

@@ -155,9 +155,9 @@ public class toast : MonoBehaviour
                 if (GameObject.Find("UI_Login(Clone)") == null)
                 {
                     sounds.Instance.play_butt_click_up();                  
-                    GameObject lgin = Instantiate(target_login);
-                    lgin.transform.SetParent(GameObject.Find("Canvas_UI").transform, false);
-                    lgin.SetActive(true);
+                    GameObject uilogin = Instantiate(target_login);
+                    uilogin.transform.SetParent(GameObject.Find("Canvas_UI").transform, false);
+                    uilogin.SetActive(true);
                 }
                 break;
 
