@@ -238,8 +238,7 @@ public partial class gameplay : MonoBehaviour
     {
         // The label starts at the hero's current position. It does not follow him if he moves
         // during the 0.7 second float.
-        Vector3 point_place = new Vector3(0f, 0f, 0f);
-        point_place = zeus.transform.position;
+        Vector3 point_place = zeus.transform.position;
 
         // The label shows the amount MinusScore returns, which may differ from the points
         // requested.

@@ -187,9 +187,7 @@ public partial class gameplay : MonoBehaviour
 		globals.itemsstate [item] = make;
 	}
 	public int iState(int item) {
-		int state = 0;
-		state = globals.itemsstate [item];
-		return state;
+		return globals.itemsstate [item];
 	}
 
 	/// <summary>
