@@ -238,14 +238,13 @@ public partial class gameplay : MonoBehaviour
     {
         // The label starts at the hero's current position. It does not follow him if he moves
         // during the 0.7 second float.
-        Vector3 point_place = new Vector3(0f, 0f, 0f);
-        point_place = zeus.transform.position;
+        Vector3 point_place = zeus.transform.position;
 
         // The label shows the amount MinusScore returns, which may differ from the points
         // requested.
         int removed_points = menu_code.MinusScore(points);
 
-        GameObject goalpha = Instantiate(target_points) as GameObject;
+        GameObject goalpha = Instantiate(target_points);
         // The label is parented without keeping its world position, so the world position is set
         // again below after the label's own setup.
         goalpha.transform.SetParent(background.transform, false);

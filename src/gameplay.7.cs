@@ -2663,14 +2663,14 @@ public partial class gameplay : MonoBehaviour
         // instantiated clone and is destroyed. GameObject.Find returns only active objects, and
         // Destroy takes effect at the end of the frame, so the old box is still present until
         // then.
-        GameObject saz = GameObject.Find("dialogue_text(Clone)");
-        if (saz != null)
+        GameObject go_dialogue = GameObject.Find("dialogue_text(Clone)");
+        if (go_dialogue != null)
         {
-            Destroy(saz);
+            Destroy(go_dialogue);
         }
         // thetext is the new box. Every field below is set on this instance before it is
         // activated.
-        thetext = Instantiate(target_dialogue_text) as GameObject;
+        thetext = Instantiate(target_dialogue_text);
         // The box's parent depends on pistaplaying and on gameplay_lockgame being 100 or more.
         // Values 14 and 26 place it under "background_game", and 15 places it under "vip_club".
         // Below 100 these fall through to the default background. SetParent with false keeps the
