@@ -231,7 +231,7 @@ public partial class language_german : MonoBehaviour {
 			text = "Toll, du legst den Schädel in die Mitte des Eisenpfahls. Passt wunderbar!";
 			break;
 		}
-		// This is the only exit, so each case must set sph1 and break. Leaving out a break is a
+		// This is the only exit, so each case must set text and break. Leaving out a break is a
 		// compile error in C#, not a fall-through.
 		return text;
 	
