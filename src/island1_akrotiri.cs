@@ -372,9 +372,9 @@ public class island1_akrotiri : MonoBehaviour
     {
         // 10 is a sentinel for any command other than "eye" or "hand". With 10, neither the look
         // branch nor the use branch runs, so an unmatched click with such a command shows no text.
-        int showmessages = 10; //eye - hand
-        if (command == "eye") { showmessages = 1; }
-        else if (command == "hand") { showmessages = 0; }
+        int eyeorhand = 10; //eye - hand
+        if (command == "eye") { eyeorhand = 1; }
+        else if (command == "hand") { eyeorhand = 0; }
 
         // An empty inventory_clicked means no item is held, so the click is a plain look or use on
         // the object itself.
@@ -385,7 +385,7 @@ public class island1_akrotiri : MonoBehaviour
                 // it selects the itemsstate slot for the clicked object. It is a field, not a
                 // local, and is overwritten by every branch before it is read.
                 it = 0;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -401,7 +401,7 @@ public class island1_akrotiri : MonoBehaviour
                         }
                     }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -418,7 +418,7 @@ public class island1_akrotiri : MonoBehaviour
             else if (gmply.Clicked(name, 3)) //oldman
             {
                 it = 20;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -444,7 +444,7 @@ public class island1_akrotiri : MonoBehaviour
                     }                    
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -528,7 +528,7 @@ public class island1_akrotiri : MonoBehaviour
             else if (gmply.Clicked(name, 4))//saltar
             {
                 it = 21;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -544,7 +544,7 @@ public class island1_akrotiri : MonoBehaviour
                     }    
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -561,7 +561,7 @@ public class island1_akrotiri : MonoBehaviour
                 // coin. Each loop's final state returns to its own start, so the talk can be
                 // repeated without advancing the story.
                 it = 22;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -577,7 +577,7 @@ public class island1_akrotiri : MonoBehaviour
                     }  
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0|| globals.itemsstate[it] == 1)
                     {
@@ -729,7 +729,7 @@ public class island1_akrotiri : MonoBehaviour
                 // reaches 9 (after the coin). Before that, the same answer just shows 12|35 and
                 // stops.
                 it = 23;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -745,7 +745,7 @@ public class island1_akrotiri : MonoBehaviour
                     }  
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -850,7 +850,7 @@ public class island1_akrotiri : MonoBehaviour
                 // counts once the old man has reached 8 (must ready). Below 8 it shows 12|46 and
                 // changes nothing.
                 it = 24;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -866,7 +866,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -961,7 +961,7 @@ public class island1_akrotiri : MonoBehaviour
                 // Slot 25 is the jar bank. Only from state 2, set by the water-source step, can
                 // choice 1 yield the wine item 9. State 4 or more hides the jar on the next load.
                 it = 25;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -982,7 +982,7 @@ public class island1_akrotiri : MonoBehaviour
                     }              
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1068,7 +1068,7 @@ public class island1_akrotiri : MonoBehaviour
                 // collect must. 4: close out. 5 and 6 are terminal. The quern is also set to 6
                 // from the water-source step.
                 it = 26;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1094,7 +1094,7 @@ public class island1_akrotiri : MonoBehaviour
                     }         
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {                        
@@ -1291,7 +1291,7 @@ public class island1_akrotiri : MonoBehaviour
             else if (gmply.Clicked(name, 10)) //footprint
             {
                 it = 27;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1307,7 +1307,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1320,7 +1320,7 @@ public class island1_akrotiri : MonoBehaviour
            else if (gmply.Clicked(name, 11)) //dog poop
             {
                 it = 28;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1336,7 +1336,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1352,7 +1352,7 @@ public class island1_akrotiri : MonoBehaviour
                 // the priest climbs up, the clickable id 102 is routed nowhere, because the
                 // else-if with 103 checks 30 > 0.
                 it = 29;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1368,7 +1368,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {                            
@@ -1389,7 +1389,7 @@ public class island1_akrotiri : MonoBehaviour
                 // Slot 30 is the priest above. It starts at 1, set by the wine handover. The look
                 // branch has no case for 0, because this branch only runs for 30 > 0.
                 it = 30;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 1)
                     {
@@ -1407,7 +1407,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 1 || globals.itemsstate[it] == 2)
                     {
@@ -1645,7 +1645,7 @@ public class island1_akrotiri : MonoBehaviour
                 // sets 31 to 2. State 4 leads to 5, sets gameprogress 4, and leaves via
                 // GotoPista(7).
                 it = 31;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1661,7 +1661,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1728,7 +1728,7 @@ public class island1_akrotiri : MonoBehaviour
                 // Slot 32 is the broken head. 0-1 on the floor, 2 on the statue, 3 hand placed.
                 // Awake rebuilds the head and hand positions from this value.
                 it = 32;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1754,7 +1754,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1777,7 +1777,7 @@ public class island1_akrotiri : MonoBehaviour
              else if (gmply.Clicked(name, 106)) //oplo
             {
                 it = 33;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1793,7 +1793,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1806,7 +1806,7 @@ public class island1_akrotiri : MonoBehaviour
             else if (gmply.Clicked(name, 107)) //oplo
             {
                 it = 34;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1822,7 +1822,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1835,7 +1835,7 @@ public class island1_akrotiri : MonoBehaviour
             else if (gmply.Clicked(name, 108)) //petradakia
             {
                 it = 35;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1851,7 +1851,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1887,7 +1887,7 @@ public class island1_akrotiri : MonoBehaviour
             else if (gmply.Clicked(name, 109)) //hasra-youthsignf
             {
                 it = 36;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1908,7 +1908,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1928,7 +1928,7 @@ public class island1_akrotiri : MonoBehaviour
                 // Slot 37 is the rocks / donkey statue. It is the first hint target: tip 1 is
                 // shown while 37 is at most 1. Choice 1 gives item 7.
                 it = 37;
-                if (showmessages == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1944,7 +1944,7 @@ public class island1_akrotiri : MonoBehaviour
                     }
                     else { gmply.ElseText(1); }
                 }
-                else if (showmessages == 0)
+                else if (eyeorhand == 0)
                 {
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -2000,8 +2000,8 @@ public class island1_akrotiri : MonoBehaviour
                 }
             }
             //not clicked
-            else if (showmessages == 1) { gmply.ElseText(1); }
-            else if (showmessages == 0) { gmply.ElseText(0); }
+            else if (eyeorhand == 1) { gmply.ElseText(1); }
+            else if (eyeorhand == 0) { gmply.ElseText(0); }
         }
         //with something on inventory
         else if ((command != "inv2") && (globals.inventory_clicked != string.Empty))

@@ -443,23 +443,23 @@ public class island1_beach : MonoBehaviour {
 	public void maingameplay (string command, string name) {
 		// 10 means neither eye nor hand, so the look and use branches below are all skipped for
 		// other commands.
-		int main_look = 10;
-		if (command == "eye") { main_look = 1; }
-		else if (command == "hand") { main_look = 0; }
+		int eyeorhand = 10;
+		if (command == "eye") { eyeorhand = 1; }
+		else if (command == "hand") { eyeorhand = 0; }
 
 		//Cursor without an inventory item
 		if (globals.inventory_clicked == string.Empty) {
 
 			//TerraFirma//
 			if (gmply.Clicked (name, 0)) { it = 0;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					// Only state 0 has text. Other states show nothing.
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|0", "auto");
 						gmply.StopLoop();
 					}
 				}
-				else if (main_look == 0 && globals.itemsstate [it] == 0) {
+				else if (eyeorhand == 0 && globals.itemsstate [it] == 0) {
 					gmply.ShowText ("game", "no", "3|42", "auto");
 					gmply.StopLoop();
 				}
@@ -472,7 +472,7 @@ public class island1_beach : MonoBehaviour {
 
 			//Katsika//
 			else if (gmply.Clicked (name, 1)) { it = 1;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					// Goat interactions are gated on the state of object 0.
 					if (gmply.iState (0) == 0) {
 						if (globals.itemsstate [it] == 0) {
@@ -490,7 +490,7 @@ public class island1_beach : MonoBehaviour {
 						}
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 						// Goat dialogue chain: 0 or 1 → 2 → 3 → 4, then the question at 4 moves to
 						// 5 only on answer 3, then 5 → 6 → 7. States without StopLoop keep the
@@ -577,7 +577,7 @@ public class island1_beach : MonoBehaviour {
 			}
 
 			else if (gmply.Clicked (name, 2)) { it = 2;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|18", "auto");
 						gmply.AddPoints (name, 1);
@@ -590,14 +590,14 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {gmply.ShowText ("game", "no", "10|19", "auto"); gmply.StopLoop();}
 					else {gmply.ElseText (0);}
 				}
 			}
 
 			else if (gmply.Clicked (name, 3)) { it = 3;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|20", "auto");
 						gmply.AddPoints (name, 1);
@@ -622,7 +622,7 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						gmply.ShowText ("man", "10|40", "10|23", "auto"); 
 						gmply.StopLoop ();
@@ -662,7 +662,7 @@ public class island1_beach : MonoBehaviour {
 			}
 
 			else if (gmply.Clicked (name, 4)) { it = 4;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|26", "auto");
 						gmply.AddPoints (name, 1);
@@ -675,7 +675,7 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						// Only answer 2 moves the woman to state 2. State 3 returns her to 1, so
 						// this talk can loop.
@@ -699,7 +699,7 @@ public class island1_beach : MonoBehaviour {
 			}
 
 			else if (gmply.Clicked (name, 5)) { it = 5;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|39", "auto");
 						gmply.AddPoints (name, 1);
@@ -712,7 +712,7 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						// Answers 1 and 3 open separate two-line chains on the man. Each chain
 						// returns to state 1.
@@ -745,7 +745,7 @@ public class island1_beach : MonoBehaviour {
 			}
 
 			else if (gmply.Clicked (name, 6)) { it = 6;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|54", "auto");
 						gmply.AddPoints (name, 1);
@@ -758,7 +758,7 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {gmply.ShowText ("game", "no", "10|55", "auto"); gmply.StopLoop();}
 					else {gmply.ElseText (0);}
 				}
@@ -766,7 +766,7 @@ public class island1_beach : MonoBehaviour {
 
 			//Ocean//
 			else if (gmply.Clicked (name, 7)) { it = 7;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|56", "auto");
 						gmply.AddPoints (name, 1);
@@ -781,7 +781,7 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					//Arrow isn't given yet
 					if(globals.itemsstate[10] < 2){
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -842,7 +842,7 @@ public class island1_beach : MonoBehaviour {
 			}
 
 			else if (gmply.Clicked (name, 8)) { it = 8;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|64", "auto");
 						gmply.AddPoints (name, 1);
@@ -861,7 +861,7 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					// State 1 deliberately has no use text here. It falls to the generic text.
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 2) {gmply.ShowText ("game", "no", "10|67", "auto"); gmply.StopLoop();}
 					else {gmply.ElseText (0);}
@@ -869,7 +869,7 @@ public class island1_beach : MonoBehaviour {
 			}
 
 			else if (gmply.Clicked (name, 9)) { it = 9;
-				if (main_look == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "10|68", "auto");
 						gmply.AddPoints (name, 1);
@@ -884,17 +884,17 @@ public class island1_beach : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 				}
-				else if (main_look == 0) {
+				else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {gmply.ShowText ("game", "no", "10|69", "auto"); gmply.StopLoop();}
 					else {gmply.ElseText (0);}
 				}
 			}
 
 			//Not casting anything to space else willbe error
-			else if (main_look == 1) {
+			else if (eyeorhand == 1) {
 				gmply.ElseText (1);
 			}
-			else if (main_look == 0) {
+			else if (eyeorhand == 0) {
 				gmply.ElseText (0);
 			}
 		}

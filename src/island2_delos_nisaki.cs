@@ -160,12 +160,12 @@ public class island2_delos_nisaki : MonoBehaviour {
 	public void maingameplay(string command, string name)
 	{
 		// The value 10 marks any command other than eye or hand. Such commands match neither the
-		// it_touch 1 nor the it_touch 0 branch, so they do nothing here.
-		int it_touch = 10;
+		// eyeorhand 1 nor the eyeorhand 0 branch, so they do nothing here.
+		int eyeorhand = 10;
 		if (command == "eye") {
-			it_touch = 1;
+			eyeorhand = 1;
 		} else if (command == "hand") {
-			it_touch = 0;
+			eyeorhand = 0;
 		}
 
 		// Clicks are only handled with no inventory item selected and the lock below 100. Values
@@ -175,7 +175,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 0;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (globals.itemsstate [it] == 0) {
 
@@ -183,7 +183,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 					}
 
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0) {
 
 						gmply.ShowText ("game", "no", "3|42", "auto");
@@ -204,7 +204,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 			} else if (gmply.Clicked (name, 2) && globals.itemsstate[188] > 0) {
 				it = 188;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 					if (gmply.iState (0) == 0) {
 					
 						if (globals.itemsstate [it] == 1) {
@@ -218,7 +218,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -278,7 +278,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 189;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -309,7 +309,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1 || globals.itemsstate [it] == 2) {
@@ -340,7 +340,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 190;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -363,7 +363,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -386,7 +386,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 191;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -409,7 +409,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -459,7 +459,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 192;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -482,7 +482,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -505,7 +505,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 193;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -528,7 +528,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -550,7 +550,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 194;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -575,7 +575,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -658,7 +658,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 195;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -675,7 +675,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ElseText (0);
@@ -735,7 +735,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 196;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -760,7 +760,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -808,7 +808,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 			} else if (gmply.Clicked (name, 11)) {
 				it = 197;
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -833,7 +833,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -857,7 +857,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 198;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -882,7 +882,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -906,7 +906,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 199;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "28|39", "auto");
@@ -922,7 +922,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						gmply.ShowText ("game", "no", "28|40", "auto");
@@ -934,10 +934,10 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				}
 
-			} else if (it_touch == 1) {
+			} else if (eyeorhand == 1) {
 				gmply.ElseText (1);
 
-			} else if (it_touch == 0) {
+			} else if (eyeorhand == 0) {
 
 				gmply.ElseText (0);
 

@@ -248,11 +248,11 @@ public class island2_delos_windmill : MonoBehaviour {
 	public void maingameplay(string command, string name) {
 		// 10 is the fallback for any command other than "eye" or "hand", so neither verb branch
 		// runs for it.
-		int sentence=10;
+		int eyeorhand=10;
 		if (command=="eye") {
-			sentence = 1;
+			eyeorhand = 1;
 		} else if (command=="hand") {
-			sentence = 0;
+			eyeorhand = 0;
 		}
 		
 		// Plain verbs run only when no inventory item is selected and the lock is below 100; lock
@@ -261,13 +261,13 @@ public class island2_delos_windmill : MonoBehaviour {
 			// ---------------------------------------------------------------------------------------
 			if (gmply.Clicked(name,0)) {
 				it=0;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 					gmply.ShowText("game","no","29|0","auto");
 					gmply.StopLoop();
 
 					}
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0) {
 					gmply.ShowText("game","no","3|42","auto");
 					gmply.StopLoop();
@@ -285,7 +285,7 @@ public class island2_delos_windmill : MonoBehaviour {
 				// --> TOIXOS
 			} else if (gmply.Clicked(name,2)) {
 				it=182;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 						gmply.ShowText("game","no","29|1","auto");
 						gmply.AddPoints(name,1);
@@ -303,7 +303,7 @@ public class island2_delos_windmill : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0||globals.itemsstate[it]==1) {
 						gmply.ShowText("game","no","29|3","auto");
 						gmply.StopLoop();
@@ -338,7 +338,7 @@ public class island2_delos_windmill : MonoBehaviour {
 				// ---------------------------------------------------------------------------------------
 			} else if (gmply.Clicked(name,3)) {
 				it=183;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 						gmply.ShowText("game","no","29|5","auto");
 						gmply.AddPoints(name,1);
@@ -357,7 +357,7 @@ public class island2_delos_windmill : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0||globals.itemsstate[it]==1) {
 						
 						// While a hand hint for this object is on screen, the hint chain is moved
@@ -481,7 +481,7 @@ public class island2_delos_windmill : MonoBehaviour {
 				// ---------------------------------------------------------------------------------------
 			} else if (gmply.Clicked(name,4)) {
 				it=184;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 						gmply.ShowText("game","no","29|15","auto");
 						gmply.AddPoints(name,1);
@@ -506,7 +506,7 @@ public class island2_delos_windmill : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0||globals.itemsstate[it]==1) {
 						
 						if (globals.itemsstate[180]==0) {
@@ -672,7 +672,7 @@ public class island2_delos_windmill : MonoBehaviour {
 				// ---------------------------------------------------------------------------------------
 			} else if (gmply.Clicked(name,5)) {
 				it=185;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 						gmply.ShowText("game","no","29|41","auto");
 						gmply.AddPoints(name,1);
@@ -688,7 +688,7 @@ public class island2_delos_windmill : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0||globals.itemsstate[it]==1) {
 						gmply.ShowText("game","no","29|43","auto");
 						gmply.StopLoop();
@@ -706,7 +706,7 @@ public class island2_delos_windmill : MonoBehaviour {
 				// ---------------------------------------------------------------------------------------
 			} else if (gmply.Clicked(name,6)) {
 				it=186;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 						gmply.ShowText("game","no","29|45","auto");
 						gmply.AddPoints(name,1);
@@ -719,7 +719,7 @@ public class island2_delos_windmill : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0||globals.itemsstate[it]==1) {
 						gmply.ShowText("game","no","29|46","auto");
 						gmply.StopLoop();
@@ -732,7 +732,7 @@ public class island2_delos_windmill : MonoBehaviour {
 				// ---------------------------------------------------------------------------------------
 			} else if (gmply.Clicked(name,7)) {
 				it=187;
-				if (sentence==1) { // ----------------- EYE =============================================================
+				if (eyeorhand==1) { // ----------------- EYE =============================================================
 					if (globals.itemsstate[it]==0) {
 						gmply.ShowText("game","no","29|47","auto");
 						gmply.AddPoints(name,1);
@@ -745,7 +745,7 @@ public class island2_delos_windmill : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if (sentence==0) { // ----------------- HAND ==========================================
+				} else if (eyeorhand==0) { // ----------------- HAND ==========================================
 					if (globals.itemsstate[it]==0||globals.itemsstate[it]==1) {
 						gmply.ShowText("game","no","29|48","auto");
 						gmply.StopLoop();
@@ -756,9 +756,9 @@ public class island2_delos_windmill : MonoBehaviour {
 				}
 				
 			} else {
-				if (sentence==1) {
+				if (eyeorhand==1) {
 					gmply.ElseText(1);
-				} else if (sentence==0) {
+				} else if (eyeorhand==0) {
 					gmply.ElseText(0);
 				}
 			}

@@ -446,15 +446,15 @@ public class island2_karpathos_kabana : MonoBehaviour
 	
 	public void maingameplay( string command, string name )
 	{
-		// Any command other than "eye" or "hand" leaves IS_X at 10, so object clicks with it do
+		// Any command other than "eye" or "hand" leaves eyeorhand at 10, so object clicks with it do
 		// nothing and the not-in-game fallback is skipped.
-		int IS_X=10;//DEFAULT IS X TO HAVE A VALUE
+		int eyeorhand=10;//DEFAULT IS X TO HAVE A VALUE
 		if (command=="eye")
 		{
-			IS_X=1;//is_examine
+			eyeorhand=1;//is_examine
 		}else if (command=="hand")
 		{
-			IS_X=0;//is_handle
+			eyeorhand=0;//is_handle
 		}
 ///////////////////////////////////////////////////////////////////////////////
 
@@ -465,11 +465,11 @@ public class island2_karpathos_kabana : MonoBehaviour
 		if ( gmply.Clicked( name, 0 ) )// GROUNDSTUFF
 		{
 			it=0;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) {gmply.ShowText( "game", "no", "32|0", "auto"); gmply.StopLoop();}
 				
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0) {gmply.ShowText( "game", "no", "3|42", "auto" ); gmply.StopLoop();}
 			}
@@ -482,7 +482,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 2 ) && globals.itemsstate[122]<4)// AMFORA
 		{
 			it=122;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -504,7 +504,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1 || globals.itemsstate[it]==2)
 				{
@@ -547,7 +547,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 3 ) )//CLOSE MYSTIKO
 		{
 			it=123;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -569,7 +569,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1 || globals.itemsstate[it]==2)
 				{
@@ -593,7 +593,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 4 ) )//SPILIA
 		{
 			it=124;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -609,7 +609,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1)
 				{
@@ -671,7 +671,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 5 ) )//ALISIDA
 		{
 			it=125;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -699,7 +699,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1 || globals.itemsstate[it]==2)
 				{
@@ -726,7 +726,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 6 ) && globals.itemsstate[126]>0)//ROPE & MECHANISM
 		{
 			it=126;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==1)
 				{
@@ -742,7 +742,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==1 || globals.itemsstate[it]==2)
 				{
@@ -761,7 +761,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 7 ) && globals.itemsstate[127]>0 )//DOWN KABANA
 		{
 			it=127;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==1)
 				{
@@ -781,7 +781,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==1 || globals.itemsstate[it]==2)
 				{
@@ -882,7 +882,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 8 ) )//KOUVOUKLI monitor
 		{
 			it=128;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -898,7 +898,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1 || globals.itemsstate[it]==2 )
 				{
@@ -913,7 +913,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 9 ) )//SKABANEAS
 		{
 			it=129;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -929,7 +929,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1)
 				{
@@ -1128,7 +1128,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 10 ) )//HELP
 		{
 			it=130;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -1144,7 +1144,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1)
 				{
@@ -1159,7 +1159,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 		}else if ( gmply.Clicked( name, 11 ) )//ZEUS
 		{
 			it=131;
-			if (IS_X==1)//is_examine
+			if (eyeorhand==1)//is_examine
 			{
 				if (globals.itemsstate[it]==0) 
 				{
@@ -1175,7 +1175,7 @@ public class island2_karpathos_kabana : MonoBehaviour
 				{
 					gmply.ElseText( 1 );
 				}
-			}else if (IS_X==0)//is_handle
+			}else if (eyeorhand==0)//is_handle
 			{
 				if (globals.itemsstate[it]==0 || globals.itemsstate[it]==1)
 				{
@@ -1187,10 +1187,10 @@ public class island2_karpathos_kabana : MonoBehaviour
 				}
 			}		
 			
-		}else if ( IS_X==1)// not in game items
+		}else if ( eyeorhand==1)// not in game items
 		{
 			gmply.ElseText (1 );
-		}else if ( IS_X==0 )// not in game items
+		}else if ( eyeorhand==0 )// not in game items
 		{
 			gmply.ElseText (0);
 		}	

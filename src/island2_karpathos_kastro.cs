@@ -203,16 +203,16 @@ public class island2_karpathos_kastro : MonoBehaviour
 	/// </summary>
 	public void maingameplay(string command, string name)
 	{
-		// Any command other than "eye" or "hand" leaves num at 10, so neither the look branches
+		// Any command other than "eye" or "hand" leaves eyeorhand at 10, so neither the look branches
 		// nor the touch branches below run for it.
-		int num = 10;
+		int eyeorhand = 10;
 		if (command == "eye")
 		{
-			num = 1;
+			eyeorhand = 1;
 		}
 		else if (command == "hand")
 		{
-			num = 0;
+			eyeorhand = 0;
 		}
 		// The item branch also runs while a cutscene holds the lock at 100 or above. With no item
 		// selected, though, both inner checks fail and control falls through to the cutscene
@@ -693,7 +693,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			if (this.gmply.Clicked(name, 0))
 			{
 				this.it = 0;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -701,7 +701,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.StopLoop();
 					}
 				}
-				else if (num == 0 && globals.itemsstate[this.it] == 0)
+				else if (eyeorhand == 0 && globals.itemsstate[this.it] == 0)
 				{
 					this.gmply.ShowText("game", "no", "3|42", "auto");
 					this.gmply.StopLoop();
@@ -717,7 +717,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 				// The guard. Looking at him only ever moves state 0 to 1. Touching him drives the
 				// long chain 2 through 11, one step per call.
 				this.it = 143;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -741,7 +741,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					// Ask shows four choices, the fifth being empty. The matching answer is read
 					// on a later call, once Asking holds the chosen number.
@@ -932,7 +932,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 				// The tree. Answers 1 and 2 play an animation before their text. Answer 3 only
 				// shows text. None of them changes state 144.
 				this.it = 144;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -951,7 +951,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1)
 					{
@@ -1007,7 +1007,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 				// The hole. Answer 4 only appears at state 2, which is set by the crank item rule
 				// above. It finishes the puzzle by setting 145 to 3 and slot 141 to 2.
 				this.it = 145;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1031,7 +1031,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1)
 					{
@@ -1185,7 +1185,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			else if (this.gmply.Clicked(name, 5))
 			{
 				this.it = 146;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1216,7 +1216,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1 || globals.itemsstate[this.it] == 2)
 					{
@@ -1239,7 +1239,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 				// The bird's perch. Touching it at states 0 to 2 sends a guard reaction. Whistling
 				// gets its own end trigger, and any other guard animation triggers the attack.
 				this.it = 147;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1270,7 +1270,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1 || globals.itemsstate[this.it] == 2)
 					{
@@ -1357,7 +1357,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			else if (this.gmply.Clicked(name, 7))
 			{
 				this.it = 148;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1376,7 +1376,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1)
 					{
@@ -1409,7 +1409,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			else if (this.gmply.Clicked(name, 8) && globals.itemsstate[149] < 3)
 			{
 				this.it = 149;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1428,7 +1428,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					// Touching toggles between states 1 and 2. StopLoop only runs on the second
 					// touch, so the first one keeps the loop alive.
@@ -1452,7 +1452,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			else if (this.gmply.Clicked(name, 9))
 			{
 				this.it = 150;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1471,7 +1471,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1)
 					{
@@ -1487,7 +1487,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			else if (this.gmply.Clicked(name, 10))
 			{
 				this.it = 151;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1506,7 +1506,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1)
 					{
@@ -1522,7 +1522,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 			else if (this.gmply.Clicked(name, 11))
 			{
 				this.it = 152;
-				if (num == 1)
+				if (eyeorhand == 1)
 				{
 					if (globals.itemsstate[this.it] == 0)
 					{
@@ -1541,7 +1541,7 @@ public class island2_karpathos_kastro : MonoBehaviour
 						this.gmply.ElseText(1);
 					}
 				}
-				else if (num == 0)
+				else if (eyeorhand == 0)
 				{
 					if (globals.itemsstate[this.it] == 0 || globals.itemsstate[this.it] == 1)
 					{
@@ -1554,11 +1554,11 @@ public class island2_karpathos_kastro : MonoBehaviour
 					}
 				}
 			}
-			else if (num == 1)
+			else if (eyeorhand == 1)
 			{
 				this.gmply.ElseText(1);
 			}
-			else if (num == 0)
+			else if (eyeorhand == 0)
 			{
 				this.gmply.ElseText(0);
 			}

@@ -321,16 +321,16 @@ public class island2_karpathos_kataraktis : MonoBehaviour
     //--------------------------------------------
     public void maingameplay(string command, string name)
     {
-        // 10 is a neutral value: a command that is neither eye nor hand matches no isnot branch in
+        // 10 is a neutral value: a command that is neither eye nor hand matches no eyeorhand branch in
         // the empty-hand section.
-        int isnot = 10;
+        int eyeorhand = 10;
         if (command == "eye")
         {
-            isnot = 1;
+            eyeorhand = 1;
         }
         else if (command == "hand")
         {
-            isnot = 0;
+            eyeorhand = 0;
         }
         
  
@@ -344,7 +344,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             if (gmply.Clicked(name, 0))
             {
                 it = 0;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -353,7 +353,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.StopLoop();
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -375,7 +375,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                 it = 132;
                 // Looking sets 132 from 0 to 1 and gives points only the first time. Value 3 is
                 // the solved fisherman and has its own text. Value 2 falls through to ElseText.
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -404,7 +404,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---yes1--> oxi amvrosia + oxi poso grafi auti
                     //---yes2--> amvrosia + oxi poso grafi me amvrosia to allo
@@ -466,7 +466,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 3) && globals.itemsstate[133]<2)
             {
                 it = 133;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -487,7 +487,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---yes--> me hochameno 
 
@@ -534,7 +534,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 4) && globals.itemsstate[134] < 2)
             {
                 it = 134;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -555,7 +555,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -572,7 +572,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 5) && globals.itemsstate[135] < 5)
             {
                 it = 135;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -593,7 +593,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
 
@@ -683,7 +683,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 6 ))
             {
                 it = 136;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -704,7 +704,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -731,7 +731,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 7))
             {
                 it = 137;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -761,7 +761,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---nai1--> vasano poboute //only for prepare to ask
                     //---nai2--> epetrepeto mia fora // only for prepare to ask
@@ -858,7 +858,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 8))
             {
                 it = 138;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -879,7 +879,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -906,7 +906,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 9))
             {
                 it = 139;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -927,7 +927,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -949,7 +949,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 10))
             {
                 it = 140;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -970,7 +970,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -989,7 +989,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 11))
             {
                 it = 141;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1030,7 +1030,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -1062,7 +1062,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else if (gmply.Clicked(name, 12))
             {
                 it = 142;
-                if (isnot == 1)
+                if (eyeorhand == 1)
                 {
                     if (globals.itemsstate[it] == 0)
                     {
@@ -1083,7 +1083,7 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                         gmply.ElseText(1);//---else--> 
                     }
                 }
-                else if (isnot == 0) // hand
+                else if (eyeorhand == 0) // hand
                 {
                     //---no--> tipota fitiaxno
                     if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
@@ -1100,9 +1100,9 @@ public class island2_karpathos_kataraktis : MonoBehaviour
             else
             {
                 //---else--> //tipo byebye
-                if (isnot == 1)
+                if (eyeorhand == 1)
                     gmply.ElseText(1);
-                else if (isnot == 0)// hand
+                else if (eyeorhand == 0)// hand
                 {
                     gmply.ElseText(0);
                 }

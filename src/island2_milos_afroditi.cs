@@ -151,9 +151,9 @@ public class island2_milos_afroditi : MonoBehaviour {
 	/// the previous pass left off.
 	/// </summary>
 	public void maingameplay(string command, string name) {
-		int whatever = 10;
-		if(command=="eye") { whatever = 1; }
-		else if(command=="hand") { whatever = 0; }
+		int eyeorhand = 10;
+		if(command=="eye") { eyeorhand = 1; }
+		else if(command=="hand") { eyeorhand = 0; }
 		
 		// Plain clicks only run when no inventory item is selected and the lock value is below
 		// 100.
@@ -167,12 +167,12 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 0 - arrow
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) { // first-time (make sure before other state as fallback)
 						gmply.ShowText("game", "no", "27|0", "auto");
 						gmply.StopLoop();
 					} // end state
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0) { // first-time (make sure before other state as fallback)
 						gmply.ShowText("game", "no", "3|42", "auto");
 						gmply.StopLoop();
@@ -194,7 +194,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 2 - peristeri
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|1", "auto");
 						gmply.AddPoints(name, 1);
@@ -207,7 +207,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						
 						// Lock 0 shows the question; choosing 3 locks the game and starts the fly
@@ -251,7 +251,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 3 - apotipo
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|10", "auto");
 						gmply.AddPoints(name, 1);
@@ -269,7 +269,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1 || globals.itemsstate[it]==2) {
 
 						gmply.ShowText("game", "no", "27|12", "auto");
@@ -287,7 +287,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 4 - iereas
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|13", "auto");
 						gmply.AddPoints(name, 1);
@@ -300,7 +300,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						// change help
 						if(globals.help_showing=="handx" && globals.help_need_item=="iereas") {
@@ -456,7 +456,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 5 - kladi
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|39", "auto");
 						gmply.AddPoints(name, 1);
@@ -474,7 +474,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1 || globals.itemsstate[it]==2) {
 
 						gmply.ShowText("game", "no", "27|41", "auto");
@@ -492,7 +492,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 6 - kopela1
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|42", "auto");
 						gmply.AddPoints2("kopeles", "kopela1", 1);
@@ -505,7 +505,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						
 						// The fifth answer is offered only once the iereas state is at least 11.
@@ -599,7 +599,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 7 - kopela2
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|57", "auto");
@@ -616,7 +616,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						
 						// change help
@@ -758,7 +758,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 8 - afis
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|79", "auto");
 						gmply.AddPoints(name, 1);
@@ -771,7 +771,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						gmply.ShowText("iereas", "27|16", "27|80", "auto");
 						gmply.StopLoop();
@@ -787,7 +787,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 9 - pithos
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|81", "auto");
 						gmply.AddPoints(name, 1);
@@ -800,7 +800,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						gmply.ShowText("game", "no", "27|82", "auto");
 						gmply.StopLoop();
@@ -816,7 +816,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 				////////////////////////////////////////
 				// 10 - vakoula
 				////////////////////////////////////////
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					if(globals.itemsstate[it]==0) {
 						gmply.ShowText("game", "no", "27|83", "auto");
 						gmply.AddPoints(name, 1);
@@ -829,7 +829,7 @@ public class island2_milos_afroditi : MonoBehaviour {
 						gmply.ElseText(1);
 					}
 					
-				} else if(whatever==0) {
+				} else if(eyeorhand==0) {
 					if(globals.itemsstate[it]==0 || globals.itemsstate[it]==1) {
 						gmply.ShowText("game", "no", "27|84", "auto");
 						gmply.StopLoop();
@@ -841,9 +841,9 @@ public class island2_milos_afroditi : MonoBehaviour {
 			} // end - vakoula
 			
 			else { // nothing worked
-				if(whatever==1) { // eye
+				if(eyeorhand==1) { // eye
 					gmply.ElseText(1);
-				} else if(whatever==0) { // hand
+				} else if(eyeorhand==0) { // hand
 					gmply.ElseText(0);
 				}
 			}// end - nothing

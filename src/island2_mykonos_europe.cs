@@ -286,24 +286,24 @@ public class island2_mykonos_europe : MonoBehaviour {
 	{
 		// 10 means neither look nor use; for example, "inv" commands with no item held fall
 		// through to nothing.
-		int istip = 10;
+		int eyeorhand = 10;
 		if (command == "eye") { // 1 = eye
-			istip = 1;
+			eyeorhand = 1;
 		} else if (command == "hand") { // 0 = hand
-			istip = 0;
+			eyeorhand = 0;
 		}
 		// Plain clicks are handled only with no item held and no cutscene lock (below 100).
 		if (globals.inventory_clicked == string.Empty && globals.gameplay_lockgame < 100) {
 			if (gmply.Clicked(name, 0)) { // 1. SKY
 				it = 0;
-				if (istip == 1) {
+				if (eyeorhand == 1) {
 					// Looking at the sky only answers in state 0; no code here moves the sky's
 					// state off 0.
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "31|0", "auto"); // JIA TON OURANO H THALASSA POU ME VLEPEI
 						gmply.StopLoop ();
 					}
-				} else if (istip == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "3|42", "auto"); // POU THA ASKISO TIS DINAMEIS MOU?
 						gmply.StopLoop ();
@@ -314,7 +314,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 				gmply.GotoPista (24);
 			} else if (gmply.Clicked(name, 2) && globals.itemsstate [175] < 2) { // 3. IVY
 				it = 175;
-				if (istip == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "31|1", "auto"); // TO ANEVISMA STO CHOMA. BORW NA TO APOMAKRINO
 						gmply.AddPoints2 ("pista", name, 1);
@@ -326,7 +326,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 					} else {
 						gmply.ElseText (1);
 					}
-				} else if (istip == 0) {
+				} else if (eyeorhand == 0) {
 					// Using the ivy is a two-pass step. The first pass locks, remembers the
 					// command and plays the sickle animation. The replay, with lock 1, unlocks and
 					// shows the text. The lock must be 0 on entry.
@@ -349,7 +349,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 				// spoken to next. Every answer resets it to 2, so each conversation is entered
 				// again through the intro question.
 				it = 176;
-				if (istip == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "31|3", "auto"); // VLEPO KOMADES..
 						gmply.AddPoints (name, 1);
@@ -366,7 +366,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 					} else {
 						gmply.ElseText (1);
 					}
-				} else if (istip == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1 || globals.itemsstate [it] == 2) {
 						// Arms a help hint for the chosen girl and marks it as used (10 or 20), so
 						// the later dialogue knows a hint was asked for.
@@ -567,7 +567,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 				}
 			} else if (gmply.Clicked(name, 4)) { // 5. EUROPE
 				it = 177;
-				if (istip == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "31|38", "auto"); // OLOMORFN...ALLA DEN KOUNIETAI
 						gmply.AddPoints (name, 1);
@@ -592,7 +592,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 					} else {
 						gmply.ElseText (1);
 					}
-				} else if (istip == 0) {
+				} else if (eyeorhand == 0) {
 					// Europe's states form short talk cycles: 4 goes back to 3, 5→6→7→5, and
 					// 8→9→10→8. Each cycle waits for an item handed over from inventory to jump to
 					// the next stage (5, 8, 11).
@@ -676,7 +676,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 				}
 			} else if (gmply.Clicked(name, 5)) { // 6. BULL
 				it = 178;
-				if (istip == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "31|64", "auto"); // SAN TOURAKI MOIAZEI
 						gmply.AddPoints2 ("pista", name, 1);
@@ -688,7 +688,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 					} else {
 						gmply.ElseText (1);
 					}
-				} else if (istip == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						gmply.ShowText ("europe", "31|42", "31|65", "auto"); // ΑΥΤΟΣ ΕΙΝΑΙ ΜΟΥ ΜΙΛΙΖΑ ΣΥΝΕΧΕΙΑ
 						gmply.iStateM (it, 2); // 31/178 how pass 2
@@ -704,7 +704,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 				}
 			} else if (gmply.Clicked(name, 6)) { // 7. SUN
 				it = 179;
-				if (istip == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "31|68", "auto"); // EIMAI KALOKAIRI
 						gmply.AddPoints2 ("pista", name, 1);
@@ -716,7 +716,7 @@ public class island2_mykonos_europe : MonoBehaviour {
 					} else {
 						gmply.ElseText (1);
 					}
-				} else if (istip == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						gmply.ShowText ("game", "no", "31|69", "auto"); // PREPEI NA IPARXEI TROPOS NA APOMAKRINO TON ILIO
 						gmply.StopLoop ();
@@ -724,9 +724,9 @@ public class island2_mykonos_europe : MonoBehaviour {
 						gmply.ElseText (0);
 					}
 				}
-			} else if (istip == 1) {
+			} else if (eyeorhand == 1) {
 				gmply.ElseText (1);
-			} else if (istip == 0) {
+			} else if (eyeorhand == 0) {
 				gmply.ElseText (0);
 			}
 		} else if (command != "inv2" && globals.inventory_clicked != string.Empty) {

@@ -515,15 +515,15 @@ public class island3_festos : MonoBehaviour {
 	{
 		// 10 is neither 1 nor 0, so commands other than "eye" and "hand" match no look or touch
 		// branch and reach neither ElseText fallback.
-		int eye = 10;
+		int eyeorhand = 10;
 
 		if (command == "eye")
 		{
-			eye = 1; // if game is starting or running with l button
+			eyeorhand = 1; // if game is starting or running with l button
 		}
 		else if (command == "hand")
 		{
-			eye = 0; // if game is starting or running with r button
+			eyeorhand = 0; // if game is starting or running with r button
 		}
 		
 		//FOR NO INVENTORY
@@ -536,14 +536,14 @@ public class island3_festos : MonoBehaviour {
 			{
 				it = 0;
 				
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|0", "auto");
 					gmply.StopLoop();
 					}
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if (globals.itemsstate[it] == 0)
 					{
@@ -556,11 +556,11 @@ public class island3_festos : MonoBehaviour {
 			{
 				it = 0;			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					gmply.ShowText("zeus", "3|100", "31|39", "auto");
 					gmply.StopLoop();
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 					
 					if (globals.loopvalue == 0)
 					{
@@ -593,7 +593,7 @@ public class island3_festos : MonoBehaviour {
 				// Looking at an object for the first time (state 0) gives a point and moves it to
 				// 1, so later looks don't score again. The same pattern repeats for each object
 				// below.
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|1", "auto");
@@ -611,7 +611,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					// Touch action in two passes. Lockgame 0 starts the animation and remembers
 					// the command, and the repeat call at lockgame 1 finishes it by moving the
@@ -666,7 +666,7 @@ public class island3_festos : MonoBehaviour {
 				it = 233;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|5", "auto");
@@ -709,7 +709,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}			
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1) || (globals.itemsstate[it] == 2))
 					{
@@ -748,7 +748,7 @@ public class island3_festos : MonoBehaviour {
 				it = 234;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|10", "auto");
@@ -771,7 +771,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 					
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1) || (globals.itemsstate[it] == 2))
 					{
@@ -896,7 +896,7 @@ public class island3_festos : MonoBehaviour {
 				it = 235;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|20", "auto");
@@ -919,7 +919,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					// Touch only comments. The line depends on whether the tournaki sequence has
 					// finished (236 at 3).
@@ -962,7 +962,7 @@ public class island3_festos : MonoBehaviour {
 				it = 236;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|24", "auto");
@@ -990,7 +990,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1))
 					{
@@ -1022,7 +1022,7 @@ public class island3_festos : MonoBehaviour {
 				// state with StopLoop.
 				it = 237;
 		
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|30", "auto");
@@ -1057,7 +1057,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1))
 					{
@@ -1229,7 +1229,7 @@ public class island3_festos : MonoBehaviour {
 				it = 238;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|56", "auto");
@@ -1252,7 +1252,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1))
 					{
@@ -1277,7 +1277,7 @@ public class island3_festos : MonoBehaviour {
 				it = 239;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|59", "auto");
@@ -1300,7 +1300,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1) || (globals.itemsstate[it] == 2))
 					{
@@ -1320,7 +1320,7 @@ public class island3_festos : MonoBehaviour {
 				it = 240;
 			
 			
-				if (eye == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0)
 					{
 					gmply.ShowText("game", "no", "38|61", "auto");
@@ -1338,7 +1338,7 @@ public class island3_festos : MonoBehaviour {
 						gmply.ElseText(1);
 					}					
 				}
-				else if (eye == 0){
+				else if (eyeorhand == 0){
 
 					if ((globals.itemsstate[it] == 0) || (globals.itemsstate[it] == 1))
 					{
@@ -1352,11 +1352,11 @@ public class island3_festos : MonoBehaviour {
 				}
 				
 			}
-			else if (eye == 1)
+			else if (eyeorhand == 1)
 			{
 				gmply.ElseText(1);
 			}
-			else if (eye == 0)
+			else if (eyeorhand == 0)
 			{
 				gmply.ElseText(0);
 			}

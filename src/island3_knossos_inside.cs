@@ -568,16 +568,16 @@ public class island3_knossos_inside : MonoBehaviour
     /// </summary>
     public void maingameplay(string command, string name)
     {				
-		// Commands other than "eye" and "hand" leave PistaCommand at 10, so none of the look/use
+		// Commands other than "eye" and "hand" leave eyeorhand at 10, so none of the look/use
 		// branches match.
-		int PistaCommand = 10;
+		int eyeorhand = 10;
         if(command == "eye")
         {
-            PistaCommand = 1;
+            eyeorhand = 1;
         }
         else if(command == "hand")
         {
-            PistaCommand = 0;
+            eyeorhand = 0;
         }
         #region if inventory_clicked is empty
         // Click handling only happens with no inventory item selected and the lock below 100. From
@@ -589,7 +589,7 @@ public class island3_knossos_inside : MonoBehaviour
             if(gmply.Clicked(name, 0))
             {
                 it = 0;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -597,7 +597,7 @@ public class island3_knossos_inside : MonoBehaviour
                         gmply.StopLoop();
                     }
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -609,12 +609,12 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 13))
             {
                 it = 0;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     gmply.ShowText("zeus", "3|100", "31|39", "auto");
                     gmply.StopLoop();
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     // loopvalue alternates the lines. The first use shows the hero's line; the
                     // next shows Europa's and ends the loop.
@@ -639,7 +639,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 1))
             {
                 it = 220;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -669,7 +669,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     // States 0 and 1 share one animation and message. State 2 uses a different
                     // animation, and its second step moves the item to 3.
@@ -752,7 +752,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 2))
             {
                 it = 221;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -784,7 +784,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1 || globals.itemsstate[it] == 2)
                     {
@@ -1055,7 +1055,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 3))
             {
                 it = 222;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1074,7 +1074,7 @@ public class island3_knossos_inside : MonoBehaviour
                         gmply.ElseText(1);
                     }
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1101,7 +1101,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 4))
             {
                 it = 223;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1125,7 +1125,7 @@ public class island3_knossos_inside : MonoBehaviour
                         gmply.ElseText(1);
                     }
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1168,7 +1168,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 5))
             {
                 it = 224;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1188,7 +1188,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1215,7 +1215,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 6))
             {
                 it = 225;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1239,7 +1239,7 @@ public class island3_knossos_inside : MonoBehaviour
                         gmply.ElseText(1);
                     }
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1261,7 +1261,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 7))
             {
                 it = 226;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1295,7 +1295,7 @@ public class island3_knossos_inside : MonoBehaviour
                         gmply.ElseText(1);
                     }
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1359,7 +1359,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 8))
             {
                 it = 227;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1381,7 +1381,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
 
                     // Using the prince flips item 227 between 1 and 2, so his two lines alternate.
@@ -1409,7 +1409,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 9))
             {
                 it = 228;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1429,7 +1429,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1549,7 +1549,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 10))
             {
                 it = 229;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1574,7 +1574,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1718,7 +1718,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 11))
             {
                 it = 230;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1749,7 +1749,7 @@ public class island3_knossos_inside : MonoBehaviour
                         gmply.ElseText(1);
                     }
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1798,7 +1798,7 @@ public class island3_knossos_inside : MonoBehaviour
             else if(gmply.Clicked(name, 12))
             {
                 it = 231;
-                if(PistaCommand == 1)
+                if(eyeorhand == 1)
                 {
                     if(globals.itemsstate[it] == 0)
                     {
@@ -1823,7 +1823,7 @@ public class island3_knossos_inside : MonoBehaviour
                     }
 
                 }
-                else if(PistaCommand == 0)
+                else if(eyeorhand == 0)
                 {
                     if(globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1)
                     {
@@ -1937,11 +1937,11 @@ public class island3_knossos_inside : MonoBehaviour
                 }
 
             }
-            else if(PistaCommand == 1)
+            else if(eyeorhand == 1)
             {
                 gmply.ElseText(1);
             }
-            else if(PistaCommand == 0)
+            else if(eyeorhand == 0)
             {
                 gmply.ElseText(0);
             }

@@ -705,11 +705,11 @@ switch (no){
 
 		// Any command other than "eye" or "hand" leaves 10, so neither the look text nor the use
 		// text is shown.
-		int okosgram = 10;
+		int eyeorhand = 10;
 		if (command == "eye"){
-			okosgram = 1;	
+			eyeorhand = 1;	
 		}else if (command == "hand"){
-			okosgram = 0;	
+			eyeorhand = 0;	
 		}
 		
 		// Normal clicks are ignored while the lock is 100 or more, which covers the scripted
@@ -718,13 +718,13 @@ switch (no){
 			
 			if (gmply.Clicked(name,0)){
 				it = 0;//bounds (up)
-				if (okosgram == 1){
+				if (eyeorhand == 1){
 					if (globals.itemsstate[it] == 0){
 						//it is a bound..you cannot use it.
 						gmply.ShowText("game","no","37|0","auto");
 						gmply.StopLoop();
 					}
-				}else if (okosgram == 0){
+				}else if (eyeorhand == 0){
 					if (globals.itemsstate[it] == 0){
 						//it is a bound..you cannot use it.
 						gmply.ShowText("game","no","3|42","auto");
@@ -748,10 +748,10 @@ switch (no){
 						GotoPistaLabyrinth(1);
 			}else if (gmply.Clicked(name,1) && LabyrinthExodosPano==1){
 						it=0;				
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|1","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|2","auto");
 							gmply.StopLoop();
 						}
@@ -770,10 +770,10 @@ switch (no){
 						GotoPistaLabyrinth(2);
 				}else if (gmply.Clicked(name,2) && LabyrinthExodosAristera==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|3","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|2","auto");
 							gmply.StopLoop();
 						}
@@ -792,98 +792,98 @@ switch (no){
 						GotoPistaLabyrinth(3);
 				}else if (gmply.Clicked(name,3) && LabyrinthExodosDexia==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|4","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|2","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,4) && LabyrinthThings [1]==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|5","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|6","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,5) && LabyrinthThings [2]==1){
 						it=0;									
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|7","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|6","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,6) && LabyrinthThings [3]==1){
 						it=0;									
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|8","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|9","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,7) && LabyrinthThings [4]==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|10","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|9","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,8) && LabyrinthThings [5]==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|11","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|12","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,9) && LabyrinthThings [6]==1){
 						it=0;									
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|13","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|14","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,10) && LabyrinthThings [7]==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|15","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|16","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,11) && LabyrinthThings [8]==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|17","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|18","auto");
 							gmply.StopLoop();
 						}
 				}else if (gmply.Clicked(name,12) && LabyrinthThings [9]==1){
 						it=0;										
-						if (okosgram==1){
+						if (eyeorhand==1){
 							gmply.ShowText("game","no","37|19","auto");
 							gmply.StopLoop();
-						}else if (okosgram == 0){
+						}else if (eyeorhand == 0){
 							gmply.ShowText("game","no","37|20","auto");
 							gmply.StopLoop();
 						}
 				}else{
-					if (okosgram == 1){
+					if (eyeorhand == 1){
 						gmply.ElseText(1);
-					}else if (okosgram == 0){
+					}else if (eyeorhand == 0){
 						gmply.ElseText(0);
 					}
 				}

@@ -885,25 +885,25 @@ public class island3_knossos_talos : MonoBehaviour {
 	}
 	/// <summary>
 	/// The main handler for scene clicks and dialogue steps. command is "eye", "hand", "inv2" or
-	/// another value. Other commands leave ex_eye at 10, so neither the look branches nor the use
+	/// another value. Other commands leave eyeorhand at 10, so neither the look branches nor the use
 	/// branches run. Multi-step actions are re-entered with a changed gameplay_lockgame (0 to
 	/// start, 1 or 2 to finish after walking or animating) or loopvalue (one dialogue line per
 	/// call). The puzzle and cutscene states at 100 and above are handled at the end of each call.
 	/// </summary>
 	public void maingameplay(string command,string name){		
-		int ex_eye=10;
-		if (command == "eye") { ex_eye=1; 
-		}else if (command == "hand") { ex_eye=0; 
+		int eyeorhand=10;
+		if (command == "eye") { eyeorhand=1; 
+		}else if (command == "hand") { eyeorhand=0; 
 		}
 		//////////////////////////////////      no inventory                      ///////////////////////////////////////////////////
 		if (globals.inventory_clicked == string.Empty && globals.gameplay_lockgame < 100) {
 			if (gmply.Clicked (name, 0)) {
 				it=0;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|0", "auto"); gmply.StopLoop();
 					}
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "3|42", "auto"); gmply.StopLoop();
 					}
@@ -913,9 +913,9 @@ public class island3_knossos_talos : MonoBehaviour {
 				gmply.GotoPista(36);			
 			} else if (gmply.Clicked (name, 12)) {
 				it=0;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					gmply.ShowText("zeus", "3|100", "31|39", "auto"); gmply.StopLoop();
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[215]>=10 && globals.itemsstate[218]>=7){
 							gmply.ShowText("europe3", "35|59", "35|77", "auto");gmply.StopLoop();
 					}else{
@@ -927,7 +927,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 1)) {
 				it=210;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|1", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -936,7 +936,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|1", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|3", "auto");
@@ -952,7 +952,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 2)) {
 				it=211;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|6", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -961,7 +961,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|6", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|7", "auto"); gmply.StopLoop();
@@ -974,7 +974,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 3)) {
 				it=212;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|9", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -983,7 +983,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|9", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|10", "auto");gmply.StopLoop();
@@ -996,7 +996,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 4)) {
 				it=213;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|11", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -1007,7 +1007,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 4) {
 						gmply.ShowText("game", "no", "35|12", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1 || globals.itemsstate[it] == 2 || globals.itemsstate[it] == 3 || globals.itemsstate[it] == 4) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|13", "auto"); gmply.StopLoop();
@@ -1020,7 +1020,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 5)) {
 				it=214;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|16", "auto");
 						gmply.AddPoints2 ("main_pista",name, 1);
@@ -1036,7 +1036,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 3) {
 						gmply.ShowText("game", "no", "35|18", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|19", "auto"); gmply.StopLoop();
 					} else if (globals.itemsstate[it] == 1) {
@@ -1049,7 +1049,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 6)) {
 				it=215;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|22", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -1058,7 +1058,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1 || globals.itemsstate[it] == 7 || globals.itemsstate[it] == 8 || globals.itemsstate[it] == 9 || globals.itemsstate[it] == 10) {
 						gmply.ShowText("game", "no", "35|22", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						// If the help system is pointing at the guard, its next step moves on to
 						// the answer that raises this item to state 2.
@@ -1106,7 +1106,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 7)) {
 				it=216;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|37", "auto");
 						gmply.AddPoints2 ("main_pista","elia", 1);
@@ -1130,7 +1130,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					}  else if (globals.itemsstate[it] == 6) {
 						gmply.ShowText("game", "no", "35|38", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					// Below state 4 the mouse is not out, so the hand action only plays the reach
 					// animation (step 1) and a failure line (step 2).
 					if (globals.itemsstate[it] < 4) {
@@ -1170,7 +1170,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 8)) {
 				it=217;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|43", "auto");
 						gmply.AddPoints2 ("main_pista","elia", 1);
@@ -1180,13 +1180,13 @@ public class island3_knossos_talos : MonoBehaviour {
 						gmply.ShowText("game", "no", "35|43", "auto"); gmply.StopLoop();
 					
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {			gmply.ShowText ("game", "no", "35|44", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (0); }
 				}
 			} else if (gmply.Clicked (name, 9)) {
 				it=218;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|45", "auto");
 						gmply.AddPoints2 ("main_pista","door", 1);
@@ -1199,7 +1199,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					}  else if (globals.itemsstate[it] == 7) {
 						gmply.ShowText("game", "no", "35|47", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					// States 1 to 3 and 4 to 5 are two separate two-click exchanges at the door,
 					// one before it is opened and one after. The second click of each pair moves
 					// the item back to the state before the pair, so it can be repeated.
@@ -1226,7 +1226,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 10)) {
 				it=219;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|52", "auto");
 						gmply.AddPoints2 ("main_pista","panomeros", 1);
@@ -1235,14 +1235,14 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|52", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|53", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (0); }
 				}
-			} else if (ex_eye == 1) {
+			} else if (eyeorhand == 1) {
 				gmply.ElseText (1);
-			} else if (ex_eye == 0) {
+			} else if (eyeorhand == 0) {
 				gmply.ElseText (0);
 			} 
 		//////////////////////////////////      me inventory  EYE                     ///////////////////////////////////////////////////
