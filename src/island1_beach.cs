@@ -159,10 +159,10 @@ public class island1_beach : MonoBehaviour {
            //Small
         }else if(globals.GL_GUISIZE == 2){
            //Middle
-           Vector3 ttmp = game_mouth.transform.localPosition; ttmp.y = -5.035f; game_mouth.transform.localPosition = ttmp;
+           Vector3 mouth_position = game_mouth.transform.localPosition; mouth_position.y = -5.035f; game_mouth.transform.localPosition = mouth_position;
         }else if(globals.GL_GUISIZE == 3){
            //Large
-           Vector3 ttmp = game_mouth.transform.localPosition; ttmp.y = -4.64f; game_mouth.transform.localPosition = ttmp;
+           Vector3 mouth_position = game_mouth.transform.localPosition; mouth_position.y = -4.64f; game_mouth.transform.localPosition = mouth_position;
         }
         
         // Caps the particle count for this scene.

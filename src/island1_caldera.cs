@@ -344,11 +344,11 @@ public class island1_caldera : MonoBehaviour {
 		globals.sprite_floor = "dirt";
 		if (globals.SV_MUSIC == 1) pista_music.Play ();
 		//---------------------
-		Vector3 local = zeus.transform.localScale;	
-		local.x = 0.6f;
-		local.y = 0.6f;
-		local.z = 1f;
-		zeus.transform.localScale = local;
+		Vector3 zeus_scale = zeus.transform.localScale;	
+		zeus_scale.x = 0.6f;
+		zeus_scale.y = 0.6f;
+		zeus_scale.z = 1f;
+		zeus.transform.localScale = zeus_scale;
 
 		zeus_rside_glob.flip = true;
 		zeus.GetComponent<zeus_movement> ().CheckZeusFlip ();

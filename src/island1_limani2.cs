@@ -89,11 +89,11 @@ public class island1_limani2 : MonoBehaviour {
 		}
 		
 		//fithos size
-		Vector3 vpos1 = zeus.transform.localScale;
-		vpos1.x = 0.43f;
-		vpos1.y = 0.43f;
-		vpos1.z = 1;
-		zeus.transform.localScale = vpos1;
+		Vector3 zeus_scale = zeus.transform.localScale;
+		zeus_scale.x = 0.43f;
+		zeus_scale.y = 0.43f;
+		zeus_scale.z = 1;
+		zeus.transform.localScale = zeus_scale;
 		zeus_rside_glob.flip = false;
 		zeus.GetComponent<zeus_movement>().CheckZeusFlip();
 		

@@ -40,11 +40,11 @@ public class island1_oia : MonoBehaviour
 		
 		// Zeus is forced to 0.6 scale here, and the flip is reset and checked again so he faces
 		// right on entry.
-		Vector3 DemoLocalScale = zeus.transform.localScale;
-        DemoLocalScale.x = 0.6f;
-        DemoLocalScale.y = 0.6f;
-        DemoLocalScale.z = 1f;
-        zeus.transform.localScale = DemoLocalScale;	
+		Vector3 zeus_scale = zeus.transform.localScale;
+        zeus_scale.x = 0.6f;
+        zeus_scale.y = 0.6f;
+        zeus_scale.z = 1f;
+        zeus.transform.localScale = zeus_scale;	
 		
 		zeus_rside_glob.flip = false;
 		zeus.GetComponent<zeus_movement>().CheckZeusFlip();		
@@ -53,14 +53,14 @@ public class island1_oia : MonoBehaviour
         // match the larger dialogue layout.
         if (globals.GL_GUISIZE == 1) { } else if (globals.GL_GUISIZE == 2)
         {
-			Vector3 ChangeThis = narrator_mouth.transform.localPosition;
-			ChangeThis.y = -5.035f;
-			narrator_mouth.transform.localPosition = ChangeThis;
+			Vector3 mouth_position = narrator_mouth.transform.localPosition;
+			mouth_position.y = -5.035f;
+			narrator_mouth.transform.localPosition = mouth_position;
         } else if (globals.GL_GUISIZE == 3)
         {
-			Vector3 ChangeThis = narrator_mouth.transform.localPosition;
-			ChangeThis.y = -4.64f;
-			narrator_mouth.transform.localPosition = ChangeThis;
+			Vector3 mouth_position = narrator_mouth.transform.localPosition;
+			mouth_position.y = -4.64f;
+			narrator_mouth.transform.localPosition = mouth_position;
         }
 		// Scene objects are rebuilt from saved puzzle states. Lotus state 2 shows the second tree
 		// sprite and 5 or more hides both. Pot and cloth vanish once their state reaches 4.

@@ -5,7 +5,7 @@ public class island1_volcano_camera : MonoBehaviour {
     public Transform foreground;
    
     private float away;
-    private float away_sea;
+    private float away_foreground;
 	
 	public float foreground_speed = 0.5f;
     private Vector3 foreground_position, foreground_positiongo;
@@ -27,8 +27,8 @@ public class island1_volcano_camera : MonoBehaviour {
         if (away < 0) away = 0;
         // Each 10.79919 units of camera travel shift the foreground 1.59 units left, e.g. camera
         // at 5.4 gives away 10.8 and a shift of about 1.59.
-        away_sea = (away * 1.59f) / 10.79919f;
-        foreground_positiongo.x = foreground_position.x - away_sea;
+        away_foreground = (away * 1.59f) / 10.79919f;
+        foreground_positiongo.x = foreground_position.x - away_foreground;
         foreground.position = foreground_positiongo;
     }
 }

@@ -113,11 +113,11 @@ public class island2_delos_nisaki : MonoBehaviour {
 		}
 		// Zeus is reset to ground scale each time the scene loads, because the climb branch leaves
 		// him at 0.209.
-		Vector3 temppos = zeus.transform.localScale;
-		temppos.x = 0.35f;
-		temppos.y = 0.35f;
-		temppos.z = 1f;
-		zeus.transform.localScale = temppos;
+		Vector3 zeus_scale = zeus.transform.localScale;
+		zeus_scale.x = 0.35f;
+		zeus_scale.y = 0.35f;
+		zeus_scale.z = 1f;
+		zeus.transform.localScale = zeus_scale;
 
 		zeus_rside_glob.flip = false;
 

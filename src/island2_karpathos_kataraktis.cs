@@ -210,12 +210,12 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                 if (psaras_anim.GetCurrentAnimatorStateInfo(2).IsTag("circle"))
                 {
                     if (psaras_anim.GetCurrentAnimatorStateInfo(3).IsTag("wait")) { 
-                        // The integer Random.Range excludes the upper bound, so zz is 1, 2 or 3,
+                        // The integer Random.Range excludes the upper bound, so rand is 1, 2 or 3,
                         // each with equal chance.
-                        int zz = Random.Range(1, 4);
-                        if (zz == 1)
+                        int rand = Random.Range(1, 4);
+                        if (rand == 1)
                             psaras_anim.SetTrigger("fishies_blink1");
-                        else if (zz == 2)
+                        else if (rand == 2)
                             psaras_anim.SetTrigger("fishies_blink2");
                         else 
                             psaras_anim.SetTrigger("fishies_blink3");

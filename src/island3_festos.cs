@@ -260,11 +260,11 @@ public class island3_festos : MonoBehaviour {
 			}
 		
 		//GAME
-			Vector3 zeuss = zeus.transform.localScale;
-			zeuss.x = 0.55f;
-			zeuss.y = 0.55f;
-			zeuss.z = 1f;
-			zeus.transform.localScale = zeuss;
+			Vector3 zeus_scale = zeus.transform.localScale;
+			zeus_scale.x = 0.55f;
+			zeus_scale.y = 0.55f;
+			zeus_scale.z = 1f;
+			zeus.transform.localScale = zeus_scale;
 		
 			zeus_rside_glob.flip = true;
 			zeus.GetComponent<zeus_movement>().CheckZeusFlip();

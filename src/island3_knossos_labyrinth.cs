@@ -736,12 +736,12 @@ switch (no){
 						if (hashelp == 1){
 						hashelp = 0;
 						gmply.zeus_code.ResetHelpVariables();
-						GameObject tempa;
+						GameObject helpPoint;
 						// The help marker is looked up by the name of its spawned instance. If it
 						// is already gone, nothing is destroyed.
-						tempa = GameObject.Find("help_point(Clone)");
-						if (tempa != null){
-						Destroy (tempa);
+						helpPoint = GameObject.Find("help_point(Clone)");
+						if (helpPoint != null){
+						Destroy (helpPoint);
 						}
 						}
 
@@ -760,10 +760,10 @@ switch (no){
 						if (hashelp == 1){
 						hashelp = 0;
 						gmply.zeus_code.ResetHelpVariables();
-						GameObject tempa;
-						tempa = GameObject.Find("help_point(Clone)");
-						if (tempa != null){
-						Destroy (tempa);
+						GameObject helpPoint;
+						helpPoint = GameObject.Find("help_point(Clone)");
+						if (helpPoint != null){
+						Destroy (helpPoint);
 						}
 						}
 
@@ -782,10 +782,10 @@ switch (no){
 						if (hashelp == 1){
 						hashelp = 0;
 						gmply.zeus_code.ResetHelpVariables();
-						GameObject tempa;
-						tempa = GameObject.Find("help_point(Clone)");
-						if (tempa != null){
-						Destroy (tempa);
+						GameObject helpPoint;
+						helpPoint = GameObject.Find("help_point(Clone)");
+						if (helpPoint != null){
+						Destroy (helpPoint);
 						}
 						}
 

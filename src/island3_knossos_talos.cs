@@ -662,11 +662,11 @@ public class island3_knossos_talos : MonoBehaviour {
 							// The tapped piece goes to where the selected piece was, while
 							// MoveItems sends the selected piece here. The tapped piece gets layer
 							// 4 so it draws above both the other piece (3) and the rest (2).
-							Vector3 vector3variable = piece0.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece0.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece0.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece0.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece0, vector3variable2, 0.2f);	
+							LeanTween.moveLocal(piece0, first_place, 0.2f);	
 							LeanTween.color(piece0, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -681,11 +681,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 1) { LeanTween.color(piece1, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece1.transform.localPosition;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece1.transform.localPosition;
+							Vector3 first_place = MoveItems(second_place);
 							piece1.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece1.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece1, vector3variable2, 0.2f);	
+							LeanTween.moveLocal(piece1, first_place, 0.2f);	
 							LeanTween.color(piece1, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -698,11 +698,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 2) { LeanTween.color(piece2, piece_normal, 0.1f); play_error(); clickonpiece1No = 100; clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece2.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece2.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece2.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece2.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece2, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece2, first_place, 0.2f);
 							LeanTween.color(piece2, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -715,11 +715,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 3) { LeanTween.color(piece3, piece_normal, 0.1f);play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece3.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece3.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece3.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece3.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece3, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece3, first_place, 0.2f);
 							LeanTween.color(piece3, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -732,11 +732,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 4) { LeanTween.color(piece4, piece_normal, 0.1f);play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece4.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece4.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece4.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece4.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece4, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece4, first_place, 0.2f);
 							LeanTween.color(piece4, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -749,11 +749,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 5) { LeanTween.color(piece5, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece5.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece5.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece5.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece5.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece5, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece5, first_place, 0.2f);
 							LeanTween.color(piece5, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -766,11 +766,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 6) { LeanTween.color(piece6, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece6.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece6.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece6.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece6.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece6, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece6, first_place, 0.2f);
 							LeanTween.color(piece6, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -783,11 +783,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 7) { LeanTween.color(piece7, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece7.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece7.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece7.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece7.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece7, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece7, first_place, 0.2f);
 							LeanTween.color(piece7, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -800,11 +800,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 8) { LeanTween.color(piece8, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece8.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece8.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece8.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece8.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece8, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece8, first_place, 0.2f);
 							LeanTween.color(piece8, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
