@@ -847,7 +847,7 @@ public class island1_caldera : MonoBehaviour {
 	/// </summary>
 	void ClickAtGame() {
 		if (!playing_moving) {
-						hit = Physics2D.Raycast ((Vector2)Camera.main.ScreenToWorldPoint (touchPosition), Vector2.zero, Mathf.Infinity, 1 << LayerMask.NameToLayer ("back_zeus"));
+						hit = Physics2D.Raycast (Camera.main.ScreenToWorldPoint (touchPosition), Vector2.zero, Mathf.Infinity, 1 << LayerMask.NameToLayer ("back_zeus"));
 						if (hit.collider != null) {
 								if (hit.collider.name == "game_piece1") {
 										MovePiece (piece1.transform.localPosition);

@@ -157,10 +157,8 @@ public class island1_thirassia : MonoBehaviour {
 		Vector3 tposition = tpole2.transform.localPosition;
 		tposition.x=0.062f; tposition.y=0.967f; tposition.z=0;
 
-		Vector3 zee = new Vector3(1,1,1);
-
 		LeanTween.moveLocal(tpole2, tposition, 1f);
-		LeanTween.scale(tpole2, zee, 1f);
+		LeanTween.scale(tpole2, new Vector3(1,1,1), 1f);
         LeanTween.rotate(tpole2, new Vector3(0,0,0), 1);
 
 		
@@ -174,7 +172,7 @@ public class island1_thirassia : MonoBehaviour {
 	/// 0.3 s while tpole1 fades out, then BendPole2 moves it upright.
 	/// </summary>
 	private void BendPole() {
-		SpriteRenderer rnd = tpole2.GetComponent<SpriteRenderer>() as SpriteRenderer;
+		SpriteRenderer rnd = tpole2.GetComponent<SpriteRenderer>();
         Color ccolor = new Color(1f, 1f, 1f, 0f);
         rnd.color=ccolor;
 

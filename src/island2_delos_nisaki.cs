@@ -241,7 +241,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 								// up at the spot where the climb animation leaves him, then the
 								// shadow is refreshed for the new pose.
 								zeus.GetComponent<SpriteRenderer> ().color = noshadowcolor;
-								zeus.transform.localPosition = new Vector3 ((float)5.6f, 1.85f, 0f);
+								zeus.transform.localPosition = new Vector3 (5.6f, 1.85f, 0f);
 								zeus.transform.localScale = new Vector3 (0.209f, 0.209f, 1f);
 								zeus_side.transform.localScale = new Vector3 (1f, 1f, 1f);
 								zeus_side.GetComponent<sprite_animation> ().AnimationGetShadow ();

@@ -945,7 +945,7 @@ public class island2_milos_dasos : MonoBehaviour
 	void ClickAtGame ()
 	{
 		if (!playing_moving) {
-			hit = Physics2D.Raycast((Vector2)Camera.main.ScreenToWorldPoint(touchPosition), Vector2.zero, Mathf.Infinity,1<<LayerMask.NameToLayer("back_zeus"));
+			hit = Physics2D.Raycast(Camera.main.ScreenToWorldPoint(touchPosition), Vector2.zero, Mathf.Infinity,1<<LayerMask.NameToLayer("back_zeus"));
 			if (hit.collider != null) {
 				if(hit.collider.name == "game_piece1") {
 					MovePiece (piece1.transform.localPosition);
@@ -1121,7 +1121,7 @@ public class island2_milos_dasos : MonoBehaviour
 			if (Input.touchCount > 0) {
 				if (!EventSystem.current.IsPointerOverGameObject (Input.GetTouch (0).fingerId)) {
 					if(Input.GetTouch(0).phase == TouchPhase.Began){
-						touchPosition = (Vector3)Input.GetTouch(0).position;
+						touchPosition = Input.GetTouch(0).position;
 						if (playing_game == 2) {
 							ClickAtGame ();
 						} else if (playing_game == 1) {
