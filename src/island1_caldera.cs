@@ -362,11 +362,11 @@ public class island1_caldera : MonoBehaviour {
 		globals.sprite_floor = "dirt";
 		if (globals.SV_MUSIC == 1) pista_music.Play ();
 		//---------------------
-		Vector3 local = zeus.transform.localScale;	
-		local.x = 0.6f;
-		local.y = 0.6f;
-		local.z = 1f;
-		zeus.transform.localScale = local;
+		Vector3 zeus_scale = zeus.transform.localScale;	
+		zeus_scale.x = 0.6f;
+		zeus_scale.y = 0.6f;
+		zeus_scale.z = 1f;
+		zeus.transform.localScale = zeus_scale;
 
 		zeus_rside_glob.flip = true;
 		zeus.GetComponent<zeus_movement> ().CheckZeusFlip ();
@@ -865,7 +865,7 @@ public class island1_caldera : MonoBehaviour {
 	/// </summary>
 	void ClickAtGame() {
 		if (!playing_moving) {
-						hit = Physics2D.Raycast ((Vector2)Camera.main.ScreenToWorldPoint (touchPosition), Vector2.zero, Mathf.Infinity, 1 << LayerMask.NameToLayer ("back_zeus"));
+						hit = Physics2D.Raycast (Camera.main.ScreenToWorldPoint (touchPosition), Vector2.zero, Mathf.Infinity, 1 << LayerMask.NameToLayer ("back_zeus"));
 						if (hit.collider != null) {
 								if (hit.collider.name == "game_piece1") {
 										MovePiece (piece1.transform.localPosition);

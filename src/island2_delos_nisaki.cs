@@ -113,11 +113,11 @@ public class island2_delos_nisaki : MonoBehaviour {
 		}
 		// Zeus is reset to ground scale each time the scene loads, because the climb branch leaves
 		// him at 0.209.
-		Vector3 temppos = zeus.transform.localScale;
-		temppos.x = 0.35f;
-		temppos.y = 0.35f;
-		temppos.z = 1f;
-		zeus.transform.localScale = temppos;
+		Vector3 zeus_scale = zeus.transform.localScale;
+		zeus_scale.x = 0.35f;
+		zeus_scale.y = 0.35f;
+		zeus_scale.z = 1f;
+		zeus.transform.localScale = zeus_scale;
 
 		zeus_rside_glob.flip = false;
 
@@ -166,12 +166,12 @@ public class island2_delos_nisaki : MonoBehaviour {
 	public void maingameplay(string command, string name)
 	{
 		// The value 10 marks any command other than eye or hand. Such commands match neither the
-		// it_touch 1 nor the it_touch 0 branch, so they do nothing here.
-		int it_touch = 10;
+		// eyeorhand 1 nor the eyeorhand 0 branch, so they do nothing here.
+		int eyeorhand = 10;
 		if (command == "eye") {
-			it_touch = 1;
+			eyeorhand = 1;
 		} else if (command == "hand") {
-			it_touch = 0;
+			eyeorhand = 0;
 		}
 
 		// Clicks are only handled with no inventory item selected and the lock below 100. Values
@@ -181,7 +181,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 0;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (globals.itemsstate [it] == 0) {
 
@@ -189,7 +189,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 					}
 
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate [it] == 0) {
 
 						gmply.ShowText ("game", "no", "3|42", "auto");
@@ -210,7 +210,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 			} else if (gmply.Clicked (name, 2) && globals.itemsstate[188] > 0) {
 				it = 188;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 					if (gmply.iState (0) == 0) {
 					
 						if (globals.itemsstate [it] == 1) {
@@ -224,7 +224,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -247,7 +247,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 								// up at the spot where the climb animation leaves him, then the
 								// shadow is refreshed for the new pose.
 								zeus.GetComponent<SpriteRenderer> ().color = noshadowcolor;
-								zeus.transform.localPosition = new Vector3 ((float)5.6f, 1.85f, 0f);
+								zeus.transform.localPosition = new Vector3 (5.6f, 1.85f, 0f);
 								zeus.transform.localScale = new Vector3 (0.209f, 0.209f, 1f);
 								zeus_side.transform.localScale = new Vector3 (1f, 1f, 1f);
 								zeus_side.GetComponent<sprite_animation> ().AnimationGetShadow ();
@@ -284,7 +284,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 189;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -315,7 +315,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1 || globals.itemsstate [it] == 2) {
@@ -346,7 +346,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 190;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -369,7 +369,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -392,7 +392,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 191;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -415,7 +415,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -465,7 +465,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 192;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -488,7 +488,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -511,7 +511,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 193;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -534,7 +534,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.StopLoop ();
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
@@ -556,7 +556,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 194;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -581,7 +581,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -664,7 +664,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 195;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -681,7 +681,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ElseText (0);
@@ -741,7 +741,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 196;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -766,7 +766,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -814,7 +814,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 			} else if (gmply.Clicked (name, 11)) {
 				it = 197;
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -839,7 +839,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -863,7 +863,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 198;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (gmply.iState (0) == 0) {
 
@@ -888,7 +888,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						}
 
 					}
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 					if (gmply.iState (0) == 0) {
 
 						gmply.ShowText ("game", "no", "28|20", "auto");
@@ -912,7 +912,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				it = 199;
 
-				if (it_touch == 1) {
+				if (eyeorhand == 1) {
 
 					if (globals.itemsstate [it] == 0) {
 						gmply.ShowText ("game", "no", "28|39", "auto");
@@ -928,7 +928,7 @@ public class island2_delos_nisaki : MonoBehaviour {
 						gmply.ElseText (1);
 					}
 
-				} else if (it_touch == 0) {
+				} else if (eyeorhand == 0) {
 
 					if (globals.itemsstate [it] == 0 || globals.itemsstate [it] == 1) {
 						gmply.ShowText ("game", "no", "28|40", "auto");
@@ -940,10 +940,10 @@ public class island2_delos_nisaki : MonoBehaviour {
 
 				}
 
-			} else if (it_touch == 1) {
+			} else if (eyeorhand == 1) {
 				gmply.ElseText (1);
 
-			} else if (it_touch == 0) {
+			} else if (eyeorhand == 0) {
 
 				gmply.ElseText (0);
 

@@ -662,11 +662,11 @@ public class island3_knossos_talos : MonoBehaviour {
 							// The tapped piece goes to where the selected piece was, while
 							// MoveItems sends the selected piece here. The tapped piece gets layer
 							// 4 so it draws above both the other piece (3) and the rest (2).
-							Vector3 vector3variable = piece0.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece0.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece0.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece0.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece0, vector3variable2, 0.2f);	
+							LeanTween.moveLocal(piece0, first_place, 0.2f);	
 							LeanTween.color(piece0, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -681,11 +681,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 1) { LeanTween.color(piece1, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece1.transform.localPosition;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece1.transform.localPosition;
+							Vector3 first_place = MoveItems(second_place);
 							piece1.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece1.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece1, vector3variable2, 0.2f);	
+							LeanTween.moveLocal(piece1, first_place, 0.2f);	
 							LeanTween.color(piece1, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -698,11 +698,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 2) { LeanTween.color(piece2, piece_normal, 0.1f); play_error(); clickonpiece1No = 100; clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece2.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece2.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece2.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece2.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece2, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece2, first_place, 0.2f);
 							LeanTween.color(piece2, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -715,11 +715,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 3) { LeanTween.color(piece3, piece_normal, 0.1f);play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece3.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece3.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece3.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece3.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece3, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece3, first_place, 0.2f);
 							LeanTween.color(piece3, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -732,11 +732,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 4) { LeanTween.color(piece4, piece_normal, 0.1f);play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece4.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece4.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece4.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece4.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece4, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece4, first_place, 0.2f);
 							LeanTween.color(piece4, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -749,11 +749,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 5) { LeanTween.color(piece5, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece5.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece5.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece5.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece5.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece5, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece5, first_place, 0.2f);
 							LeanTween.color(piece5, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -766,11 +766,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 6) { LeanTween.color(piece6, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece6.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece6.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece6.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece6.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece6, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece6, first_place, 0.2f);
 							LeanTween.color(piece6, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -783,11 +783,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 7) { LeanTween.color(piece7, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece7.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece7.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece7.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece7.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece7, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece7, first_place, 0.2f);
 							LeanTween.color(piece7, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -800,11 +800,11 @@ public class island3_knossos_talos : MonoBehaviour {
 						if (clickonpiece1No == 8) { LeanTween.color(piece8, piece_normal, 0.1f); play_error();clickonpiece1No = 100;clickonpiece2No = 100;}
 						else {
 							play_move();
-							Vector3 vector3variable = piece8.transform.localPosition ;
-							Vector3 vector3variable2 = MoveItems(vector3variable);
+							Vector3 second_place = piece8.transform.localPosition ;
+							Vector3 first_place = MoveItems(second_place);
 							piece8.gameObject.GetComponent<SpriteRenderer>().color = piece_selected;
 							piece8.gameObject.GetComponent<SpriteRenderer>().sortingOrder = 4;
-							LeanTween.moveLocal(piece8, vector3variable2, 0.2f);
+							LeanTween.moveLocal(piece8, first_place, 0.2f);
 							LeanTween.color(piece8, piece_normal, 0.1f);
 							playing_moving = true;
 							StartCoroutine(WaitAndDo(0.2f, stop_moving));
@@ -885,25 +885,25 @@ public class island3_knossos_talos : MonoBehaviour {
 	}
 	/// <summary>
 	/// The main handler for scene clicks and dialogue steps. command is "eye", "hand", "inv2" or
-	/// another value. Other commands leave ex_eye at 10, so neither the look branches nor the use
+	/// another value. Other commands leave eyeorhand at 10, so neither the look branches nor the use
 	/// branches run. Multi-step actions are re-entered with a changed gameplay_lockgame (0 to
 	/// start, 1 or 2 to finish after walking or animating) or loopvalue (one dialogue line per
 	/// call). The puzzle and cutscene states at 100 and above are handled at the end of each call.
 	/// </summary>
 	public void maingameplay(string command,string name){		
-		int ex_eye=10;
-		if (command == "eye") { ex_eye=1; 
-		}else if (command == "hand") { ex_eye=0; 
+		int eyeorhand=10;
+		if (command == "eye") { eyeorhand=1; 
+		}else if (command == "hand") { eyeorhand=0; 
 		}
 		//////////////////////////////////      no inventory                      ///////////////////////////////////////////////////
 		if (globals.inventory_clicked == string.Empty && globals.gameplay_lockgame < 100) {
 			if (gmply.Clicked (name, 0)) {
 				it=0;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|0", "auto"); gmply.StopLoop();
 					}
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "3|42", "auto"); gmply.StopLoop();
 					}
@@ -913,9 +913,9 @@ public class island3_knossos_talos : MonoBehaviour {
 				gmply.GotoPista(36);			
 			} else if (gmply.Clicked (name, 12)) {
 				it=0;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					gmply.ShowText("zeus", "3|100", "31|39", "auto"); gmply.StopLoop();
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[215]>=10 && globals.itemsstate[218]>=7){
 							gmply.ShowText("europe3", "35|59", "35|77", "auto");gmply.StopLoop();
 					}else{
@@ -927,7 +927,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 1)) {
 				it=210;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|1", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -936,7 +936,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|1", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|3", "auto");
@@ -952,7 +952,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 2)) {
 				it=211;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|6", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -961,7 +961,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|6", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|7", "auto"); gmply.StopLoop();
@@ -974,7 +974,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 3)) {
 				it=212;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|9", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -983,7 +983,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|9", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|10", "auto");gmply.StopLoop();
@@ -996,7 +996,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 4)) {
 				it=213;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|11", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -1007,7 +1007,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 4) {
 						gmply.ShowText("game", "no", "35|12", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1 || globals.itemsstate[it] == 2 || globals.itemsstate[it] == 3 || globals.itemsstate[it] == 4) {
 						if (globals.itemsstate[215]<8){
 							gmply.ShowText("talos", "35|2", "35|13", "auto"); gmply.StopLoop();
@@ -1020,7 +1020,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 5)) {
 				it=214;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|16", "auto");
 						gmply.AddPoints2 ("main_pista",name, 1);
@@ -1036,7 +1036,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 3) {
 						gmply.ShowText("game", "no", "35|18", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|19", "auto"); gmply.StopLoop();
 					} else if (globals.itemsstate[it] == 1) {
@@ -1049,7 +1049,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 6)) {
 				it=215;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|22", "auto");
 						gmply.AddPoints ("zeus", 1);
@@ -1058,7 +1058,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1 || globals.itemsstate[it] == 7 || globals.itemsstate[it] == 8 || globals.itemsstate[it] == 9 || globals.itemsstate[it] == 10) {
 						gmply.ShowText("game", "no", "35|22", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						// If the help system is pointing at the guard, its next step moves on to
 						// the answer that raises this item to state 2.
@@ -1106,7 +1106,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 7)) {
 				it=216;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|37", "auto");
 						gmply.AddPoints2 ("main_pista","elia", 1);
@@ -1130,7 +1130,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					}  else if (globals.itemsstate[it] == 6) {
 						gmply.ShowText("game", "no", "35|38", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					// Below state 4 the mouse is not out, so the hand action only plays the reach
 					// animation (step 1) and a failure line (step 2).
 					if (globals.itemsstate[it] < 4) {
@@ -1170,7 +1170,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 8)) {
 				it=217;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|43", "auto");
 						gmply.AddPoints2 ("main_pista","elia", 1);
@@ -1180,13 +1180,13 @@ public class island3_knossos_talos : MonoBehaviour {
 						gmply.ShowText("game", "no", "35|43", "auto"); gmply.StopLoop();
 					
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {			gmply.ShowText ("game", "no", "35|44", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (0); }
 				}
 			} else if (gmply.Clicked (name, 9)) {
 				it=218;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|45", "auto");
 						gmply.AddPoints2 ("main_pista","door", 1);
@@ -1199,7 +1199,7 @@ public class island3_knossos_talos : MonoBehaviour {
 					}  else if (globals.itemsstate[it] == 7) {
 						gmply.ShowText("game", "no", "35|47", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					// States 1 to 3 and 4 to 5 are two separate two-click exchanges at the door,
 					// one before it is opened and one after. The second click of each pair moves
 					// the item back to the state before the pair, so it can be repeated.
@@ -1226,7 +1226,7 @@ public class island3_knossos_talos : MonoBehaviour {
 				}
 			} else if (gmply.Clicked (name, 10)) {
 				it=219;
-				if (ex_eye == 1) {
+				if (eyeorhand == 1) {
 					if (globals.itemsstate[it] == 0) {
 						gmply.ShowText("game", "no", "35|52", "auto");
 						gmply.AddPoints2 ("main_pista","panomeros", 1);
@@ -1235,14 +1235,14 @@ public class island3_knossos_talos : MonoBehaviour {
 					} else if (globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|52", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (1); }
-				} else if (ex_eye == 0) {
+				} else if (eyeorhand == 0) {
 					if (globals.itemsstate[it] == 0 || globals.itemsstate[it] == 1) {
 						gmply.ShowText("game", "no", "35|53", "auto"); gmply.StopLoop();
 					} else { gmply.ElseText (0); }
 				}
-			} else if (ex_eye == 1) {
+			} else if (eyeorhand == 1) {
 				gmply.ElseText (1);
-			} else if (ex_eye == 0) {
+			} else if (eyeorhand == 0) {
 				gmply.ElseText (0);
 			} 
 		//////////////////////////////////      me inventory  EYE                     ///////////////////////////////////////////////////
