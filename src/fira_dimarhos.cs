@@ -202,13 +202,13 @@ public class fira_dimarhos : MonoBehaviour
 	public void play_dimarhos_gibberish() {
 		if (globals.SV_SOUND == 1) { 
 			// Gives 1 to 6, one of the six gibberish clips at equal odds.
-			int but = Random.Range(1, 7);
-			if (but == 1) {  dimarhos_gibberish1.Play(); }
-			if (but == 2) {  dimarhos_gibberish2.Play(); }
-			if (but == 3) {  dimarhos_gibberish3.Play(); }
-			if (but == 4) {  dimarhos_gibberish4.Play(); }
-			if (but == 5) {  dimarhos_gibberish5.Play(); }
-			if (but == 6) {  dimarhos_gibberish6.Play(); }
+			int rnd = Random.Range(1, 7);
+			if (rnd == 1) {  dimarhos_gibberish1.Play(); }
+			if (rnd == 2) {  dimarhos_gibberish2.Play(); }
+			if (rnd == 3) {  dimarhos_gibberish3.Play(); }
+			if (rnd == 4) {  dimarhos_gibberish4.Play(); }
+			if (rnd == 5) {  dimarhos_gibberish5.Play(); }
+			if (rnd == 6) {  dimarhos_gibberish6.Play(); }
 		}
 	}	
 

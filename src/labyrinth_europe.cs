@@ -58,16 +58,16 @@ public class labyrinth_europe : MonoBehaviour {
 					{
 						// Random.Range with ints excludes the upper bound, so this yields 1 to 5:
 						// three poses at one in five each, and blink takes 4 and 5, two in five.
-						int chaball = Random.Range(1, 6);
-						if (chaball == 1)
+						int choice = Random.Range(1, 6);
+						if (choice == 1)
 						{
 							europe_anim.SetTrigger("pose1");
 						}
-						else if (chaball == 2)
+						else if (choice == 2)
 						{
 							europe_anim.SetTrigger("pose2");
 						}
-						else if (chaball == 3)
+						else if (choice == 3)
 						{
 							europe_anim.SetTrigger("pose3");
 						}

@@ -49,16 +49,16 @@ public class lions_kipouros : MonoBehaviour {
 					{
 						// Random.Range with ints excludes the upper bound, giving 1 to 6, so each
 						// trigger, blink included, has a one in six chance.
-						int flutter = Random.Range (1, 7);
-						if (flutter == 1) 
+						int choice = Random.Range (1, 7);
+						if (choice == 1) 
 						{
 							kipouros_anim.SetTrigger ("pose1");
 						}
-						else if (flutter == 2) 
+						else if (choice == 2) 
 						{
 							kipouros_anim.SetTrigger ("pose2");
 						}
-						else if (flutter == 3) 
+						else if (choice == 3) 
 						{
 							// Once item 181 reaches state 6, pose3 is replaced by pose1, making
 							// pose1 twice as likely.
@@ -71,11 +71,11 @@ public class lions_kipouros : MonoBehaviour {
 								kipouros_anim.SetTrigger ("pose1");
 							}
 						}
-						else if (flutter == 4) 
+						else if (choice == 4) 
 						{
 							kipouros_anim.SetTrigger ("pose4");
 						} 
-						else if (flutter == 5) 
+						else if (choice == 5) 
 						{
 							kipouros_anim.SetTrigger ("pose5");
 						}

@@ -137,16 +137,16 @@ public class monolithos_boy : MonoBehaviour
                     {
                         if (boy_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait") == true)
                         {
-                            // Random.Range with ints excludes the upper bound, so limit is 1 to 4
+                            // Random.Range with ints excludes the upper bound, so choice is 1 to 4
                             // and the blink branch is never reached.
-                            int limit = UnityEngine.Random.Range(1, 5);
-                            if (limit == 1)
+                            int choice = UnityEngine.Random.Range(1, 5);
+                            if (choice == 1)
                                 boy_anim.SetTrigger("play1");
-                            else if (limit == 2)
+                            else if (choice == 2)
                                 boy_anim.SetTrigger("play2");
-                            else if (limit == 3)
+                            else if (choice == 3)
                                 boy_anim.SetTrigger("play3");
-                            else if (limit == 4)
+                            else if (choice == 4)
                                 boy_anim.SetTrigger("play4");
                             else
                                 boy_anim.SetTrigger("blink");

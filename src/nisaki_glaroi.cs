@@ -32,17 +32,17 @@ public class nisaki_glaroi : MonoBehaviour {
 		// moment, no pose is set, and the next try waits another full 12 seconds.
 		if (secondsWaiting>12f){
 			if (glaroi_anim.GetCurrentAnimatorStateInfo (0).IsTag ("wait")) {
-				int pose_timer;
+				int rand;
 				// The integer Random.Range excludes its upper bound, so this gives 1 to 7. Values
 				// 3 and 4 both map to pose3, giving it a 2/7 chance.
-				pose_timer = Random.Range (1,8);
-				if (pose_timer==1){ glaroi_anim.SetTrigger ("pose1");}
-				if (pose_timer==2){ glaroi_anim.SetTrigger ("pose2");}
-				if (pose_timer==3){ glaroi_anim.SetTrigger ("pose3");}
-				if (pose_timer==4){ glaroi_anim.SetTrigger ("pose3");}
-				if (pose_timer==5){ glaroi_anim.SetTrigger ("pose4");}
-				if (pose_timer==6){ glaroi_anim.SetTrigger ("pose5");}
-				if (pose_timer==7){ glaroi_anim.SetTrigger ("pose6");}
+				rand = Random.Range (1,8);
+				if (rand==1){ glaroi_anim.SetTrigger ("pose1");}
+				if (rand==2){ glaroi_anim.SetTrigger ("pose2");}
+				if (rand==3){ glaroi_anim.SetTrigger ("pose3");}
+				if (rand==4){ glaroi_anim.SetTrigger ("pose3");}
+				if (rand==5){ glaroi_anim.SetTrigger ("pose4");}
+				if (rand==6){ glaroi_anim.SetTrigger ("pose5");}
+				if (rand==7){ glaroi_anim.SetTrigger ("pose6");}
 			}
 			secondsWaiting = 0.0f;
 			timeswait++;

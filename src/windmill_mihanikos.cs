@@ -205,16 +205,16 @@ public class windmill_mihanikos : MonoBehaviour {
                             {
                                 // Random.Range with ints excludes the upper bound: values 1 to 4,
                                 // so each frustrated animation and the blink get 1 in 4.
-                                int basehv = Random.Range(1, 5);
-                                if (basehv == 1)
+                                int choice = Random.Range(1, 5);
+                                if (choice == 1)
                                 {
                                     mihanikos_anim.SetTrigger("frustrated1");
                                 }
-                                else if (basehv == 2)
+                                else if (choice == 2)
                                 {
                                     mihanikos_anim.SetTrigger("frustrated2");
                                 }
-                                else if (basehv == 3)
+                                else if (choice == 3)
                                 {
                                     mihanikos_anim.SetTrigger("frustrated3");
                                 }
@@ -233,12 +233,12 @@ public class windmill_mihanikos : MonoBehaviour {
                             if (mihanikos_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait"))
                             {
                                 // Values 1 to 3: pose1, pose2 and blink each 1 in 3.
-                                int basehv = Random.Range(1, 4);
-                                if (basehv == 1)
+                                int choice = Random.Range(1, 4);
+                                if (choice == 1)
                                 {
                                     mihanikos_anim.SetTrigger("pose1");
                                 }
-                                else if (basehv == 2)
+                                else if (choice == 2)
                                 {
                                     mihanikos_anim.SetTrigger("pose2");
                                 }
@@ -258,8 +258,8 @@ public class windmill_mihanikos : MonoBehaviour {
                         if (mihanikos_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait"))
                         {
                             // Values 1 to 2: an even split between the pose and a blink.
-                            int basehv = Random.Range(1, 3);
-                            if (basehv == 1)
+                            int choice = Random.Range(1, 3);
+                            if (choice == 1)
                             {
                                 mihanikos_anim.SetTrigger("poseT1");
                             }
@@ -276,8 +276,8 @@ public class windmill_mihanikos : MonoBehaviour {
                     {
                         if (mihanikos_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait"))
                         {
-                            int basehv = Random.Range(1, 3);
-                            if (basehv == 1)
+                            int choice = Random.Range(1, 3);
+                            if (choice == 1)
                             {
                                 mihanikos_anim.SetTrigger("poseK1");
                             }
@@ -294,8 +294,8 @@ public class windmill_mihanikos : MonoBehaviour {
                     {
                         if (mihanikos_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait"))
                         {
-                            int basehv = Random.Range(1, 3);
-                            if (basehv == 1)
+                            int choice = Random.Range(1, 3);
+                            if (choice == 1)
                             {
                                 mihanikos_anim.SetTrigger("poseTK1");
                             }
@@ -312,8 +312,8 @@ public class windmill_mihanikos : MonoBehaviour {
                     {
                         if (mihanikos_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait"))
                         {
-                            int basehv = Random.Range(1, 3);
-                            if (basehv == 1)
+                            int choice = Random.Range(1, 3);
+                            if (choice == 1)
                             {
                                 mihanikos_anim.SetTrigger("poseH");
                             }
