@@ -90,59 +90,59 @@ public class cinematic_demo : MonoBehaviour
 
 		// The '※' marks split the code into localized parts and literal markup. The
 		// platform-specific device text goes inside the yellow, smaller span.
-		string turn = "0|60※ <size=-7><color=#ffffa8>※";
+		string devices_code = "0|60※ <size=-7><color=#ffffa8>※";
 		if (Application.platform == RuntimePlatform.WindowsEditor || Application.platform == RuntimePlatform.OSXEditor)
 		{
-			turn += "0|67";
+			devices_code += "0|67";
 		}
 		else
 			if (Application.platform == RuntimePlatform.WindowsPlayer)
 		{
-			turn += "0|67";
+			devices_code += "0|67";
 		}
 		else
 			if (Application.platform == RuntimePlatform.MetroPlayerARM || Application.platform == RuntimePlatform.MetroPlayerX64 || Application.platform == RuntimePlatform.MetroPlayerX86)
 		{
-			turn += "0|63";
+			devices_code += "0|63";
 		}
 		else
 			if (Application.platform == RuntimePlatform.OSXPlayer)
 		{
-			turn += "0|68";
+			devices_code += "0|68";
 		}
 		else
 			if (Application.platform == RuntimePlatform.LinuxPlayer)
 		{
-			turn += "0|69";
+			devices_code += "0|69";
 		}
 		else
 			if (Application.platform == RuntimePlatform.WP8Player)
 		{
-			turn += "0|63";
+			devices_code += "0|63";
 		}
 		else
 			if (Application.platform == RuntimePlatform.IPhonePlayer)
 		{
-			turn += "0|62";
+			devices_code += "0|62";
 		}
 		else
 			if (Application.platform == RuntimePlatform.Android)
 		{
-			turn += "0|61";
+			devices_code += "0|61";
 		}
 		else
 			if (Application.platform == RuntimePlatform.BlackBerryPlayer)
 		{
-			turn += "0|70";
+			devices_code += "0|70";
 		}
 		else
 			if (Application.platform == RuntimePlatform.WindowsWebPlayer || Application.platform == RuntimePlatform.OSXWebPlayer || Application.platform == RuntimePlatform.WebGLPlayer)
 		{
-			turn += "0|71";
+			devices_code += "0|71";
 		}
 
-		turn += "※</color></size>※";
-		text_devices.code = turn;
+		devices_code += "※</color></size>※";
+		text_devices.code = devices_code;
 		text_devices.SetText();
     }
 

@@ -81,8 +81,8 @@ public class map1 : MonoBehaviour
             return;
         }
 
-        bool bInt01 = tgamemenu.HasInventoryItem("inv_flatstones");
-        if (bInt01 == true)
+        bool has_item = tgamemenu.HasInventoryItem("inv_flatstones");
+        if (has_item == true)
         {
             ShowTipNo(1);
             return;
@@ -94,8 +94,8 @@ public class map1 : MonoBehaviour
             return;
         }
 
-        bInt01 = tgamemenu.HasInventoryItem("inv_mirror");
-        if (bInt01 == true)
+        has_item = tgamemenu.HasInventoryItem("inv_mirror");
+        if (has_item == true)
         {
             ShowTipNo(2);
             return;
@@ -118,8 +118,8 @@ public class map1 : MonoBehaviour
             return;
         }
 
-        bInt01 = tgamemenu.HasInventoryItem("inv_donkey");
-        if (bInt01 == true)
+        has_item = tgamemenu.HasInventoryItem("inv_donkey");
+        if (has_item == true)
         {
             ShowTipNo(3);
             return;
@@ -403,14 +403,14 @@ public class map1 : MonoBehaviour
     {
         // 10 means neither look nor use. Any other command falls through every place branch
         // without action or ElseText.
-        int gc = 10;
+        int lookmode = 10;
         if (command == "eye") 
         {
-            gc = 1;
+            lookmode = 1;
         }
         else if (command == "hand") 
         {
-            gc = 0;
+            lookmode = 0;
         }
 
         // Places react to look or use only when no inventory item is selected and no dialogue lock
@@ -419,12 +419,12 @@ public class map1 : MonoBehaviour
         {
             if (gmply.Clicked(name, 1))        //beach
             {
-                if (gc == 1) 
+                if (lookmode == 1) 
                 {
                     gmply.ShowText("game", "no", "11|0", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.gameprogress <= 2)      
                     {
@@ -446,11 +446,11 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 2))       //beach
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|2", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.gameprogress <= 2)       
                     {
@@ -470,11 +470,11 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 3))       //akrotiri
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|3", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.gameprogress <= 2)       
                     {
@@ -502,11 +502,11 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 4))      //ferries
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|6", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     gmply.GotoPista(10);
                 }
@@ -514,22 +514,22 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 5))      //monolithos
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|7", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     gmply.GotoPista(12);
                 }
             } 
             else if (gmply.Clicked(name, 6))      //thirassia
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|8", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.itemsstate[65] < 11)        
                     {
@@ -558,11 +558,11 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 7))      //ferries
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|11", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.gameprogress <= 2)
                     {
@@ -591,11 +591,11 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 8))      //ferries to anafi
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|12", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.itemsstate[65] < 11)        
                     {
@@ -616,11 +616,11 @@ public class map1 : MonoBehaviour
             } 
             else if (gmply.Clicked(name, 9))      //port
             {
-                if (gc == 1) {
+                if (lookmode == 1) {
                     gmply.ShowText("game", "no", "11|13", "auto");
                     gmply.StopLoop();
                 }
-                else if (gc == 0)
+                else if (lookmode == 0)
                 {
                     if (globals.gameprogress <= 2) {
                         gmply.ShowText("zeus", "3|100", "11|1", "middle");
@@ -663,12 +663,12 @@ public class map1 : MonoBehaviour
                 }
 
             } 
-            else if (gc == 1) //else txt
+            else if (lookmode == 1) //else txt
             {
                 gmply.ElseText(1);
 
             } 
-            else if (gc == 0) 
+            else if (lookmode == 0) 
             {
                 gmply.ElseText(0);
 

@@ -298,12 +298,12 @@ public class monolithos_boy : MonoBehaviour
     public void DisableBoy()
     {
         boy_down.SetActive(false);
-        Vector3 neonBoyangle = new Vector3(-0.95f, -3.88f, 10);
-        Vector3 hello = new Vector3(0.3f, 0.3f, 1);
+        Vector3 boy_down_pos = new Vector3(-0.95f, -3.88f, 10);
+        Vector3 boy_down_scale = new Vector3(0.3f, 0.3f, 1);
         // This is an all-zero quaternion, not the identity rotation.
         Quaternion q = new Quaternion(0f, 0f, 0f, 0f);
-        boy_down.transform.localPosition = neonBoyangle;
-        boy_down.transform.localScale = hello;
+        boy_down.transform.localPosition = boy_down_pos;
+        boy_down.transform.localScale = boy_down_scale;
         boy_down.transform.localRotation = q;
         this.MakeEverythingOk();
     }

@@ -72,50 +72,50 @@ public class pista_leave : MonoBehaviour
 
 
 
-		string piss = SceneManager.GetActiveScene().name;
+		string sceneName = SceneManager.GetActiveScene().name;
 
 
-		if(piss == "Island1_Beach")
+		if(sceneName == "Island1_Beach")
 		{
 			Cisland1_beach = pistaobjc.GetComponent<island1_beach>();
 		}
 
-		if(piss == "Island1_Caldera")
+		if(sceneName == "Island1_Caldera")
 		{
 			Cisland1_caldera = pistaobjc.GetComponent<island1_caldera>();
 		}
 
-		if(piss == "Island1_Fira")
+		if(sceneName == "Island1_Fira")
 		{
 			Cisland1_fira = pistaobjc.GetComponent<island1_fira>();
 		}
 
-		if(piss == "Cinematic6")
+		if(sceneName == "Cinematic6")
 		{
 			Ccinematic6 = pistaobjc.GetComponent<cinematic6>();
 		}
 
-		if(piss == "Island2_Milos_Dasos")
+		if(sceneName == "Island2_Milos_Dasos")
 		{
 			Cisland2_milos_dasos = pistaobjc.GetComponent<island2_milos_dasos>();
 		}
 
-		if(piss == "Island3_Knossos_Talos")
+		if(sceneName == "Island3_Knossos_Talos")
 		{
 			Cisland3_knossos_talos = pistaobjc.GetComponent<island3_knossos_talos>();
 		}
 
-		if(piss == "Island3_Knossos_Inside")
+		if(sceneName == "Island3_Knossos_Inside")
 		{
 			Cisland3_knossos_inside = pistaobjc.GetComponent<island3_knossos_inside>();
 		}
 
-		if(piss == "Island3_Knossos_Labyrinth")
+		if(sceneName == "Island3_Knossos_Labyrinth")
 		{
 			Cisland3_knossos_labyrinth = pistaobjc.GetComponent<island3_knossos_labyrinth>();
 		}
 
-		if(piss == "Island3_Diastimoplio")
+		if(sceneName == "Island3_Diastimoplio")
 		{
 			Cisland3_diastimoplio = pistaobjc.GetComponent<island3_diastimoplio>();
 		}

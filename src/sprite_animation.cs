@@ -1279,23 +1279,23 @@ public class sprite_animation : MonoBehaviour {
             if (leftfoot == 1) {
                 // The footprint is cloned into background, not under the hero, so it stays where
                 // he stepped once he moves on. Clones are never destroyed here.
-                GameObject newBird = Object.Instantiate(zeus_footstepL) as GameObject;
+                GameObject footprint = Object.Instantiate(zeus_footstepL) as GameObject;
                 // SetParent is called with false, so the local transform is kept. The world
                 // position is then set directly from the source footprint.
-                newBird.transform.SetParent(background.transform, false);
-                newBird.transform.position = zeus_footstepL.transform.position;
+                footprint.transform.SetParent(background.transform, false);
+                footprint.transform.position = zeus_footstepL.transform.position;
                 // The scale is copied from the hero, so a flipped hero (negative x scale) leaves a
                 // mirrored print.
-                newBird.transform.localScale = tZeus.transform.localScale;
-                newBird.transform.rotation = zeus_footstepL.transform.rotation;
-                newBird.SetActive(true);
+                footprint.transform.localScale = tZeus.transform.localScale;
+                footprint.transform.rotation = zeus_footstepL.transform.rotation;
+                footprint.SetActive(true);
             } else if (leftfoot == 0) {
-                GameObject newBird = Object.Instantiate(zeus_footstepR) as GameObject;
-                newBird.transform.SetParent(background.transform, false);
-                newBird.transform.position = zeus_footstepR.transform.position;
-                newBird.transform.localScale = tZeus.transform.localScale;
-                newBird.transform.rotation = zeus_footstepR.transform.rotation;
-                newBird.SetActive(true);
+                GameObject footprint = Object.Instantiate(zeus_footstepR) as GameObject;
+                footprint.transform.SetParent(background.transform, false);
+                footprint.transform.position = zeus_footstepR.transform.position;
+                footprint.transform.localScale = tZeus.transform.localScale;
+                footprint.transform.rotation = zeus_footstepR.transform.rotation;
+                footprint.SetActive(true);
             }
         }
     }

@@ -108,11 +108,11 @@ public class zeus_movement : MonoBehaviour
 		globals.gameplay_pista_size = gameplay_code.pistaSize;
 		// Aspect ratio of the screen; 4:3 gives 1.3333 and wider screens give more.
 		float scale = ( float )Screen.width / ( float )Screen.height;
-		float minda = ( scale - 1.3333f );
+		float aspect_diff = ( scale - 1.3333f );
 		// Maps the aspect ratio onto a pixel-like scale where 4:3 gives 0 and each 0.4445 of extra
 		// ratio gives 480. For example, a 16:9 screen (1.7778) gives about 480, while 5:4 (1.25)
 		// gives about -90.
-		float calc = (minda*480) / 0.4445f;
+		float calc = (aspect_diff*480) / 0.4445f;
 		float up_calc=0;
 		// Scene widths above 14.4 world units need extra scroll room. Half the excess goes to each
 		// side, so a 16.4 wide scene gives up_calc = 1.
@@ -1227,10 +1227,10 @@ public class zeus_movement : MonoBehaviour
 	/// </summary>
 	public int ZeusTalk()
 	{
-		int lala = 0;
+		int talkpose = 0;
 		if ( pose_rside.activeSelf == true )
 		{
-			lala = 0;
+			talkpose = 0;
 			if ( zeus_rside.GetCurrentAnimatorStateInfo( 2 ).IsTag( "talk" ) == false )
 			{
 				zeus_rside.SetTrigger( "talk_start" );
@@ -1238,13 +1238,13 @@ public class zeus_movement : MonoBehaviour
 		}
 		else if ( pose_amfas.activeSelf == true )
 		{
-			lala = 1;
+			talkpose = 1;
 			if ( zeus_amfas.GetCurrentAnimatorStateInfo( 1 ).IsTag( "talk" ) == false )
 			{
 				zeus_amfas.SetTrigger( "talk_start" );
 			}
 		}
-		return lala;
+		return talkpose;
 	}
 
 	public void ZeusStopTalk()
@@ -1589,7 +1589,7 @@ public class zeus_movement : MonoBehaviour
 									{
                                         // The selected item is kept before the selection is
                                         // cleared, so it can be compared with the one help wants.
-                                        string led = globals.inventory_clicked;
+                                        string clicked_item = globals.inventory_clicked;
 										if ( globals.gui_xeirismos == 1 )
 										{
 											DestroyXeirismos();
@@ -1619,7 +1619,7 @@ public class zeus_movement : MonoBehaviour
                                                     globals.help_awayfromcamera = 0;
                                                     Destroy(shouldbegone);
                                                 }
-                                                if (globals.help_need_item == "Zeus" && hit.collider.tag == "zeus" && globals.help_showing == led)
+                                                if (globals.help_need_item == "Zeus" && hit.collider.tag == "zeus" && globals.help_showing == clicked_item)
                                                 {
                                                     ClickHelpItem();
                                                     globals.help_inventory = string.Empty;
@@ -1631,7 +1631,7 @@ public class zeus_movement : MonoBehaviour
                                                     globals.help_lastplace.y = 0;
                                                     globals.help_awayfromcamera = 0;
                                                 }
-                                                else if (globals.help_need_item == hit.collider.name && globals.help_showing == led)
+                                                else if (globals.help_need_item == hit.collider.name && globals.help_showing == clicked_item)
                                                 {
                                                     ClickHelpItem();
                                                     globals.help_inventory = string.Empty;
