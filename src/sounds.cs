@@ -171,7 +171,7 @@ public class sounds : MonoBehaviour {
         // other off.
         GameObject tempGO = new GameObject("TempAudio"); // create the temp object
         tempGO.transform.position = pos; // set its position
-        AudioSource aSource = tempGO.AddComponent<AudioSource>() as AudioSource; // add an audio source
+        AudioSource aSource = tempGO.AddComponent<AudioSource>(); // add an audio source
         aSource.clip = clip; // define the clip
         // A spatialBlend of 0 makes the sound fully 2D, so the volume does not depend on the
         // position of the temporary object.

@@ -1279,7 +1279,7 @@ public class sprite_animation : MonoBehaviour {
             if (leftfoot == 1) {
                 // The footprint is cloned into background, not under the hero, so it stays where
                 // he stepped once he moves on. Clones are never destroyed here.
-                GameObject footprint = Object.Instantiate(zeus_footstepL) as GameObject;
+                GameObject footprint = Object.Instantiate(zeus_footstepL);
                 // SetParent is called with false, so the local transform is kept. The world
                 // position is then set directly from the source footprint.
                 footprint.transform.SetParent(background.transform, false);
@@ -1290,7 +1290,7 @@ public class sprite_animation : MonoBehaviour {
                 footprint.transform.rotation = zeus_footstepL.transform.rotation;
                 footprint.SetActive(true);
             } else if (leftfoot == 0) {
-                GameObject footprint = Object.Instantiate(zeus_footstepR) as GameObject;
+                GameObject footprint = Object.Instantiate(zeus_footstepR);
                 footprint.transform.SetParent(background.transform, false);
                 footprint.transform.position = zeus_footstepR.transform.position;
                 footprint.transform.localScale = tZeus.transform.localScale;

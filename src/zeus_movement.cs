@@ -379,7 +379,7 @@ public class zeus_movement : MonoBehaviour
 		{
 			Destroy( shouldbegone );
 		}
-		thelp = Instantiate( target_helppoint ) as GameObject;
+		thelp = Instantiate( target_helppoint );
 		help_point xp = thelp.GetComponent<help_point>();
 		thelp.transform.SetParent( canvas_game.transform, false );
 		if ( globals.GL_XEIRISMOS == 0 )
@@ -501,7 +501,7 @@ public class zeus_movement : MonoBehaviour
 		{
 			Destroy( shouldbegone );
 		}
-		thelp = Instantiate( target_helpwalk ) as GameObject;
+		thelp = Instantiate( target_helpwalk );
 		thelp.transform.SetParent( canvas_game.transform, false );
 		if ( right == 1 )
 		{
@@ -605,7 +605,7 @@ public class zeus_movement : MonoBehaviour
 	{
 		if ( globals.gui_xeirismos == 0 )
 		{
-			txeirismos = Instantiate( target_xeirismos ) as GameObject;
+			txeirismos = Instantiate( target_xeirismos );
 			txeirismos.transform.SetParent( canvas_game.transform, false );
 			if ( clickplace_xeirismos.y > ( 5.4f - uilimit_up ) )
 			{
