@@ -133,7 +133,7 @@ public class fira_children_agalma : MonoBehaviour {
 		nose_red3.SetActive(true);
 	}
 			
-	private int painter_is_up=0;
+	private int zeus_is_up=0;
 	// Update is called once per frame
 	void Update () {
 
@@ -141,24 +141,24 @@ public class fira_children_agalma : MonoBehaviour {
 
 		if(globals.sprite_moving>0)
 		{
-			// painter_is_up records the current layer side, so the sorting layers are rewritten
+			// zeus_is_up records the current layer side, so the sorting layers are rewritten
 			// only when zeus crosses y = -3.9, not every frame.
-			if(painter_is_up==0)
+			if(zeus_is_up==0)
 			{
 				if(zeus.transform.localPosition.y>-3.9f)
 				{
-					painter_is_up=1;
+					zeus_is_up=1;
 					MakeEverythingFront();
 				}
 			}
 			
-			if(painter_is_up==1)
+			if(zeus_is_up==1)
 			{
 				// The test is <= here and > above, so y exactly -3.9 counts as back and the two
 				// branches never both switch in one frame.
 				if(zeus.transform.localPosition.y<=-3.9f)
 				{
-					painter_is_up=0;
+					zeus_is_up=0;
 					MakeEverythingBack();
 				}
 			}			
@@ -253,7 +253,7 @@ public class fira_children_agalma : MonoBehaviour {
 	{
 		// Setting the flag keeps Update in step, so it will not call MakeEverythingFront again and
 		// switches back only once zeus drops to -3.9 or below.
-		painter_is_up=1;
+		zeus_is_up=1;
 		agalma.sortingLayerName="front_zeus";
 		diskos.sortingLayerName="front_zeus";
 	}
