@@ -137,16 +137,16 @@ public class monolithos_boy : MonoBehaviour
                     {
                         if (boy_anim.GetCurrentAnimatorStateInfo(1).IsTag("wait") == true)
                         {
-                            // Random.Range with ints excludes the upper bound, so limit is 1 to 4
+                            // Random.Range with ints excludes the upper bound, so choice is 1 to 4
                             // and the blink branch is never reached.
-                            int limit = UnityEngine.Random.Range(1, 5);
-                            if (limit == 1)
+                            int choice = UnityEngine.Random.Range(1, 5);
+                            if (choice == 1)
                                 boy_anim.SetTrigger("play1");
-                            else if (limit == 2)
+                            else if (choice == 2)
                                 boy_anim.SetTrigger("play2");
-                            else if (limit == 3)
+                            else if (choice == 3)
                                 boy_anim.SetTrigger("play3");
-                            else if (limit == 4)
+                            else if (choice == 4)
                                 boy_anim.SetTrigger("play4");
                             else
                                 boy_anim.SetTrigger("blink");
@@ -298,12 +298,12 @@ public class monolithos_boy : MonoBehaviour
     public void DisableBoy()
     {
         boy_down.SetActive(false);
-        Vector3 neonBoyangle = new Vector3(-0.95f, -3.88f, 10);
-        Vector3 hello = new Vector3(0.3f, 0.3f, 1);
+        Vector3 boy_down_pos = new Vector3(-0.95f, -3.88f, 10);
+        Vector3 boy_down_scale = new Vector3(0.3f, 0.3f, 1);
         // This is the identity rotation.
         Quaternion q = Quaternion.identity;
-        boy_down.transform.localPosition = neonBoyangle;
-        boy_down.transform.localScale = hello;
+        boy_down.transform.localPosition = boy_down_pos;
+        boy_down.transform.localScale = boy_down_scale;
         boy_down.transform.localRotation = q;
         this.MakeEverythingOk();
     }
