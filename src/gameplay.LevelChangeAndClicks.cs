@@ -191,6 +191,29 @@ public partial class gameplay : MonoBehaviour
 	}
 
 	/// <summary>
+	/// On a 3x3 sliding board a layout can be solved only if the pieces 1..8, read row by row and
+	/// skipping the empty cell (0), have an even number of inversions. An odd layout has its first
+	/// two pieces swapped.
+	/// </summary>
+	public void MakeSolvable(int[] arr) {
+		int inversions = 0;
+		for (int i = 0; i < arr.Length; i++) {
+			for (int j = i + 1; j < arr.Length; j++) {
+				if (arr[i] != 0 && arr[j] != 0 && arr[i] > arr[j]) {
+					inversions++;
+				}
+			}
+		}
+		if (inversions % 2 != 0) {
+			int a = arr[0] != 0 ? 0 : 1;
+			int b = arr[a + 1] != 0 ? a + 1 : a + 2;
+			int tmp = arr[a];
+			arr[a] = arr[b];
+			arr[b] = tmp;
+		}
+	}
+
+	/// <summary>
 	/// Sends a click to the handler for the current scene by exact scene name; an unlisted name is
 	/// silently ignored, but the inventory reset below still runs.
 	/// </summary>

@@ -103,24 +103,6 @@ public class island1_caldera : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// On a 3x3 board a layout can be solved only when the tiles (ignoring the empty slot) have an
-	/// even number of inversions. An odd count is made even by swapping two tiles.
-	/// </summary>
-	void EnsureSolvable() {
-		int inv = 0;
-		for (int a = 0; a < 9; a++)
-			for (int b = a + 1; b < 9; b++)
-				if (game_piece [a] != 0 && game_piece [b] != 0 && game_piece [a] > game_piece [b]) inv++;
-		if (inv % 2 == 1) {
-			int p = (game_piece [0] == 0) ? 2 : 0;
-			int q = (game_piece [1] == 0) ? 2 : 1;
-			int tmp = game_piece [p];
-			game_piece [p] = game_piece [q];
-			game_piece [q] = tmp;
-		}
-	}
-
-	/// <summary>
 	/// Places every tile directly on the slot the array assigns to it, with no animation. The empty
 	/// slot (value 0) matches no branch, so no tile is moved there.
 	/// </summary>
@@ -2200,7 +2182,7 @@ public class island1_caldera : MonoBehaviour {
 			// to its slot with no tween, and hands input to the board.
 			play_move();
 			ShuffleArray (game_piece);
-			EnsureSolvable ();
+			gmply.MakeSolvable (game_piece);
 			AnakatevoPieces();
 			if (globals.gameplay_showingtext == 1) gmply.HideText ();
 			playing_game = 2;		

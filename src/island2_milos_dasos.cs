@@ -171,30 +171,6 @@ public class island2_milos_dasos : MonoBehaviour
 	}
 
 	/// <summary>
-	/// On a 3x3 board a layout can be reached by sliding moves only if the pieces 1..8, read row by
-	/// row and skipping the empty cell, have an even number of inversions. An odd layout has its
-	/// first two pieces swapped.
-	/// </summary>
-	private void MakeSolvable(int[] arr)
-	{
-		int inversions = 0;
-		for (int i = 0; i < arr.Length; i++) {
-			for (int j = i + 1; j < arr.Length; j++) {
-				if (arr[i] != 0 && arr[j] != 0 && arr[i] > arr[j]) {
-					inversions++;
-				}
-			}
-		}
-		if (inversions % 2 != 0) {
-			int a = arr[0] != 0 ? 0 : 1;
-			int b = arr[a + 1] != 0 ? a + 1 : a + 2;
-			int tmp = arr[a];
-			arr[a] = arr[b];
-			arr[b] = tmp;
-		}
-	}
-
-	/// <summary>
 	/// Snaps every piece object to the cell the array assigns it. The empty cell (value 0) matches
 	/// no branch, so no piece is moved there. Call this after any direct rewrite of game_piece.
 	/// </summary>
@@ -2365,7 +2341,7 @@ public class island2_milos_dasos : MonoBehaviour
 				gmply.ShowText ("game_ieria2", "103|0", "103|2", "left");											
 			} else if (globals.itemsstate[172] == 11) {
 				ShuffleArray<int> (game_piece);
-				MakeSolvable (game_piece);
+				gmply.MakeSolvable (game_piece);
 				AnakatevoPieces ();
 				gmply.ShowText ("game_ieria2", "103|0", "103|3", "left");											
 			}
@@ -2414,7 +2390,7 @@ public class island2_milos_dasos : MonoBehaviour
 			play_move ();
 			if (globals.itemsstate[172] == 12) {
 				ShuffleArray<int> (game_piece);
-				MakeSolvable (game_piece);
+				gmply.MakeSolvable (game_piece);
 				AnakatevoPieces ();
 			}
 			if (globals.gameplay_showingtext == 1) {
