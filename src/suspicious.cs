@@ -202,19 +202,8 @@ public class suspicious : MonoBehaviour {
 		// This is an error
 		else {
 
-			//report the error if this was a secured page
-			if (securepage) {
-			
-				//do not resend without secure
-				servererror = true;
-				
-			}
-			//server error or time out when contacting servers
-			else if (!securepage) {
-				
-				servererror = true;
-				
-			}
+			//server error or time out when contacting servers; a secured page is not resent without secure
+			servererror = true;
 		}
 
 		if (servererror) {
