@@ -209,9 +209,7 @@ public partial class language_french : MonoBehaviour {
 			case 51:text = "Frappez le au menton.";break;
 			case 52:text = "Frappez le à l’estomac.";break;
 			case 53:text = "Plantez votre coude dans son dos.";break;
-			// Case 54 has the same text as 51 but a separate number. Merging the two would change
-			// what a caller asking for 54 gets.
-			case 54:text = "Frappez le au menton.";break;
+			case 54:text = "Donnez lui un coup de pied dans le tibia.";break;
 			case 55:text = "Vous venez de decider votre attaque contre ce gars. ";break;
 			case 56:text = "Vous vous tenez entre les deux lutteurs sur le point de vous botter les fesses!";break;
 			case 57:text = "Qu’allez vous faire?";break;

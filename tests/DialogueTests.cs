@@ -26,6 +26,19 @@ public class DialogueTests
 	}
 
 	[Fact]
+	public void TheFrenchAttackMenuOffersFourDifferentMoves()
+	{
+		var d = World.Start("Island2_Milos_Theatro", paid: true);
+		globals.itemsstate[155] = 7; // the wrestlers are ready to be asked
+		globals.itemsstate[156] = 2; // the defence is chosen, the attack comes next
+		globals.GL_LANGUAGE = 3;
+		d.Execute("tap palestis1");
+		d.Execute("wait 3");
+		d.Execute("call Zeus ClickCommand hand");
+		Assert.Equal(4, d.Lines.SkipWhile(l => l != "text: Quel movement allez vous faie pour attaquer?").Skip(1).Take(4).Distinct().Count());
+	}
+
+	[Fact]
 	public void OnceTheTalkEndsZeusTakesTheNextTap()
 	{
 		var d = World.Start("Island1_Beach");
