@@ -1113,10 +1113,10 @@ public class island2_karpathos_kataraktis : MonoBehaviour
         else if (command!="inv2" && globals.inventory_clicked != "")
         {
 
-            // The rope (item 47) is refused on the fisherman, rod, line and bait in every state.
+            // The weapon (item 47) is refused on the fisherman, rod, line and bait in every state.
             // Call one walks Zeus over, and call two shows the refusal and closes.
             if ((gmply.Clicked(name, 2) || gmply.Clicked(name, 3) || gmply.Clicked(name, 4) || gmply.Clicked(name, 5))
-                && gmply.ReturnInventoryName(47) == globals.inventory_clicked)// 47/inv_rope
+                && gmply.ReturnInventoryName(47) == globals.inventory_clicked)// 47/inv_oplo2
             {
                 // Single-step item uses run only from loopvalue 0. A call with any other loopvalue
                 // does nothing here.
@@ -1567,7 +1567,6 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                     else if (globals.gameplay_lockgame == 1)
                     {
                         globals.gameplay_lockgame = 0;
-                        gmply.DisapearInventoryItemNo(57);
                         gmply.ShowText("game", "no", "33|99", "auto");
                         gmply.AddPoints("zeus", 1);
                         globals.loopvalue = 2;
@@ -1586,7 +1585,6 @@ public class island2_karpathos_kataraktis : MonoBehaviour
                     else if (globals.gameplay_lockgame == 1)
                     {
                         globals.gameplay_lockgame = 0;
-                        gmply.DisapearInventoryItemNo(57);
                         gmply.ShowText("zeus", "3|100", "33|100", "auto");
                         gmply.AddPoints("zeus", 1);
                         globals.loopvalue = 3;

@@ -72,6 +72,15 @@ public class InventoryTests
 	}
 
 	[Fact]
+	public void TheWeaponWakesTheParrotAndLeavesTheVaseForTheFrog()
+	{
+		Driver d = Holding("Island2_Karpathos_Kataraktis", 57, 47);
+		Pick(d, 2);
+		Do(d, "tap bird", "wait 3", "tap", "call zeus_rside LoopGame", "tap", "call zeus_rside LoopGame", "tap", "tap", "call zeus_rside LoopGame");
+		Assert.Equal("inventory: inv_vaso inv_oplo2 inv_secondpouli", Held(d));
+	}
+
+	[Fact]
 	public void AnItemTheSceneDoesNotWantOnZeusGetsTheDefaultLine()
 	{
 		Assert.Contains("text: You already have this object.", OnZeusAtThePort(1).Lines);
